@@ -1982,13 +1982,13 @@ namespace WCFVideoClub
         }
 
         //ObtenirLlistatTemporalCopiesPellicula
-        public List<TMP_COPIES> ObtenirLlistatTemporalCopiesPellicula()
+        public List<TMP_COPIES> ObtenirLlistatTemporalCopiesPellicula(bool TotesCopies)
         {
             try
             {
                 //Al executar aquest mètode, tot el que hi ha es de la pel·la actual.
                 ConnexioDataContext();
-                List<TMP_COPIES> llistatCopiesTemporal = db.TMP_COPIES.Where(cp => cp.BAIXA == 0).ToList();
+                List<TMP_COPIES> llistatCopiesTemporal = db.TMP_COPIES.Where(cp => TotesCopies || cp.BAIXA == 0).ToList();
                 DesconnexioDataContext();
                 return llistatCopiesTemporal;
             }

@@ -1,0 +1,59 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.ServiceModel;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace VideoClub.Tests
+{
+    // Una base de dades nova feta amb l'script de l'esquema i el servei obert pel seu amfitrió,
+    // en un altre procés, tal com l'engega el README.
+    public class ServeiFixture : IDisposable
+    {
+        private readonly Process host;
+        private readonly string carpeta;
+        public readonly string Adreca;
+
+        public ServeiFixture()
+        {
+            carpeta = Path.Combine(Path.GetTempPath(), "VideoClubTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(carpeta);
+            string arrel = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(arrel, "VideoClub.slnx")))
+                arrel = Path.GetDirectoryName(arrel);
+            using (SqliteConnection connexio = new SqliteConnection("Data Source=" + Path.Combine(carpeta, "VideoClub.sdf")))
+            {
+                connexio.Open();
+                SqliteCommand script = connexio.CreateCommand();
+                script.CommandText = File.ReadAllText(Path.Combine(arrel, "001_DATAVideoClub", "VideoClub.sql"));
+                script.ExecuteNonQuery();
+            }
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WCFVideoClubHost.exe");
+            ProcessStartInfo inici = new ProcessStartInfo("mono", "\"" + exe + "\"");
+            inici.WorkingDirectory = carpeta;
+            inici.UseShellExecute = false;
+            inici.RedirectStandardOutput = true;
+            host = Process.Start(inici);
+            Adreca = host.StandardOutput.ReadLine();
+            Assert.NotNull(Adreca);
+        }
+
+        public T Client<T>() where T : class
+        {
+            return new ChannelFactory<T>(new BasicHttpBinding(), new EndpointAddress(Adreca)).CreateChannel();
+        }
+
+        public void Dispose()
+        {
+            host.Kill();
+            host.WaitForExit();
+            Directory.Delete(carpeta, true);
+        }
+    }
+
+    [CollectionDefinition("Servei")]
+    public class ServeiCollection : ICollectionFixture<ServeiFixture>
+    {
+    }
+}
