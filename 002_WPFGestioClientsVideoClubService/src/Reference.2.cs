@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace WPFGestioClients.VideoClubService {
+namespace WPFGestioClients.WCFVideoClubServiceReference {
     
     
     /// <summary>
@@ -10,7 +10,7 @@ namespace WPFGestioClients.VideoClubService {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="FORMAT_UNITAT_PELLICULA", Namespace="http://schemas.datacontract.org/2004/07/LinqVideoClub")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="FORMAT_UNITAT_PELLICULA", Namespace="http://schemas.datacontract.org/2004/07/DATAVideoClub")]
     public class FORMAT_UNITAT_PELLICULA : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         /// <summary>
@@ -26,7 +26,7 @@ namespace WPFGestioClients.VideoClubService {
         /// then keeps its default, null here.
         /// </summary>
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private WPFGestioClients.VideoClubService.FORMAT FORMATField;
+        private WPFGestioClients.WCFVideoClubServiceReference.FORMAT FORMATField;
         
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private int ID_FORMATField;
@@ -35,7 +35,7 @@ namespace WPFGestioClients.VideoClubService {
         private int ID_UNITATField;
         
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private WPFGestioClients.VideoClubService.UNITAT_PELLICULA UNITAT_PELLICULAField;
+        private WPFGestioClients.WCFVideoClubServiceReference.UNITAT_PELLICULA UNITAT_PELLICULAField;
         
         /// <summary>
         /// Hidden from property grids because it is opaque round-trip data, not a value to edit.
@@ -51,7 +51,7 @@ namespace WPFGestioClients.VideoClubService {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public WPFGestioClients.VideoClubService.FORMAT FORMAT {
+        public WPFGestioClients.WCFVideoClubServiceReference.FORMAT FORMAT {
             get {
                 return this.FORMATField;
             }
@@ -94,7 +94,7 @@ namespace WPFGestioClients.VideoClubService {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public WPFGestioClients.VideoClubService.UNITAT_PELLICULA UNITAT_PELLICULA {
+        public WPFGestioClients.WCFVideoClubServiceReference.UNITAT_PELLICULA UNITAT_PELLICULA {
             get {
                 return this.UNITAT_PELLICULAField;
             }
@@ -127,459 +127,7 @@ namespace WPFGestioClients.VideoClubService {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="LLOGUER", Namespace="http://schemas.datacontract.org/2004/07/LinqVideoClub")]
-    public class LLOGUER : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
-        
-        [global::System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        /// <summary>
-        /// A missing date deserializes as DateTime.MinValue, not null, because the type is not
-        /// nullable.
-        /// </summary>
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime DATA_LLOGUERField;
-        
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private WPFGestioClients.VideoClubService.DEVOLUCIO DEVOLUCIOField;
-        
-        /// <summary>
-        /// Nullable, unlike the other ids: null is a valid value here and deserializes when the
-        /// member is absent.
-        /// </summary>
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<int> ID_DEVOLUCIOField;
-        
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int ID_LLOGUERField;
-        
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int ID_UNITATField;
-        
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int ID_USUARIField;
-        
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private WPFGestioClients.VideoClubService.UNITAT_PELLICULA UNITAT_PELLICULAField;
-        
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private WPFGestioClients.VideoClubService.USUARI USUARIField;
-        
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime DATA_LLOGUER {
-            get {
-                return this.DATA_LLOGUERField;
-            }
-            set {
-                // DateTime.Equals compares ticks only, so a change of Kind with the same ticks
-                // raises no event.
-                if ((this.DATA_LLOGUERField.Equals(value) != true)) {
-                    this.DATA_LLOGUERField = value;
-                    this.RaisePropertyChanged("DATA_LLOGUER");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public WPFGestioClients.VideoClubService.DEVOLUCIO DEVOLUCIO {
-            get {
-                return this.DEVOLUCIOField;
-            }
-            set {
-                // Replacing the related return with another instance raises the event even if both
-                // describe the same record.
-                if ((object.ReferenceEquals(this.DEVOLUCIOField, value) != true)) {
-                    this.DEVOLUCIOField = value;
-                    this.RaisePropertyChanged("DEVOLUCIO");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> ID_DEVOLUCIO {
-            get {
-                return this.ID_DEVOLUCIOField;
-            }
-            set {
-                // Nullable Equals treats null and null as equal, so clearing an already empty id
-                // raises nothing; null to a number, or back, does raise.
-                if ((this.ID_DEVOLUCIOField.Equals(value) != true)) {
-                    this.ID_DEVOLUCIOField = value;
-                    this.RaisePropertyChanged("ID_DEVOLUCIO");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID_LLOGUER {
-            get {
-                return this.ID_LLOGUERField;
-            }
-            set {
-                if ((this.ID_LLOGUERField.Equals(value) != true)) {
-                    this.ID_LLOGUERField = value;
-                    this.RaisePropertyChanged("ID_LLOGUER");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID_UNITAT {
-            get {
-                return this.ID_UNITATField;
-            }
-            set {
-                if ((this.ID_UNITATField.Equals(value) != true)) {
-                    this.ID_UNITATField = value;
-                    this.RaisePropertyChanged("ID_UNITAT");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID_USUARI {
-            get {
-                return this.ID_USUARIField;
-            }
-            set {
-                if ((this.ID_USUARIField.Equals(value) != true)) {
-                    this.ID_USUARIField = value;
-                    this.RaisePropertyChanged("ID_USUARI");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public WPFGestioClients.VideoClubService.UNITAT_PELLICULA UNITAT_PELLICULA {
-            get {
-                return this.UNITAT_PELLICULAField;
-            }
-            set {
-                // Changing properties inside the referenced object does not raise this event; only
-                // assigning another reference does.
-                if ((object.ReferenceEquals(this.UNITAT_PELLICULAField, value) != true)) {
-                    this.UNITAT_PELLICULAField = value;
-                    this.RaisePropertyChanged("UNITAT_PELLICULA");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public WPFGestioClients.VideoClubService.USUARI USUARI {
-            get {
-                return this.USUARIField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.USUARIField, value) != true)) {
-                    this.USUARIField = value;
-                    this.RaisePropertyChanged("USUARI");
-                }
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [global::System.SerializableAttribute()]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="RESERVA", Namespace="http://schemas.datacontract.org/2004/07/LinqVideoClub")]
-    public class RESERVA : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
-        
-        [global::System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        /// <summary>
-        /// Kept as an int, not a bool; any int value passes through, and a missing member
-        /// deserializes as 0.
-        /// </summary>
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int ACTIVAField;
-        
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime DATA_RESERVAField;
-        
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int ID_RESERVAField;
-        
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int ID_UNITATField;
-        
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int ID_USUARIField;
-        
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private WPFGestioClients.VideoClubService.UNITAT_PELLICULA UNITAT_PELLICULAField;
-        
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private WPFGestioClients.VideoClubService.USUARI USUARIField;
-        
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public int ACTIVA {
-            get {
-                return this.ACTIVAField;
-            }
-            set {
-                // Setting the same number again raises no event, so a binding sees no change.
-                if ((this.ACTIVAField.Equals(value) != true)) {
-                    this.ACTIVAField = value;
-                    this.RaisePropertyChanged("ACTIVA");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime DATA_RESERVA {
-            get {
-                return this.DATA_RESERVAField;
-            }
-            set {
-                // Only the ticks are compared; see the note on DATE comparison above for Kind.
-                if ((this.DATA_RESERVAField.Equals(value) != true)) {
-                    this.DATA_RESERVAField = value;
-                    this.RaisePropertyChanged("DATA_RESERVA");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID_RESERVA {
-            get {
-                return this.ID_RESERVAField;
-            }
-            set {
-                if ((this.ID_RESERVAField.Equals(value) != true)) {
-                    this.ID_RESERVAField = value;
-                    this.RaisePropertyChanged("ID_RESERVA");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID_UNITAT {
-            get {
-                return this.ID_UNITATField;
-            }
-            set {
-                if ((this.ID_UNITATField.Equals(value) != true)) {
-                    this.ID_UNITATField = value;
-                    this.RaisePropertyChanged("ID_UNITAT");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID_USUARI {
-            get {
-                return this.ID_USUARIField;
-            }
-            set {
-                if ((this.ID_USUARIField.Equals(value) != true)) {
-                    this.ID_USUARIField = value;
-                    this.RaisePropertyChanged("ID_USUARI");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public WPFGestioClients.VideoClubService.UNITAT_PELLICULA UNITAT_PELLICULA {
-            get {
-                return this.UNITAT_PELLICULAField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.UNITAT_PELLICULAField, value) != true)) {
-                    this.UNITAT_PELLICULAField = value;
-                    this.RaisePropertyChanged("UNITAT_PELLICULA");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public WPFGestioClients.VideoClubService.USUARI USUARI {
-            get {
-                return this.USUARIField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.USUARIField, value) != true)) {
-                    this.USUARIField = value;
-                    this.RaisePropertyChanged("USUARI");
-                }
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    /// <summary>
-    /// Same pattern as the other records: each setter raises PropertyChanged only when the stored
-    /// value actually changes.
-    /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [global::System.SerializableAttribute()]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="VENDA", Namespace="http://schemas.datacontract.org/2004/07/LinqVideoClub")]
-    public class VENDA : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
-        
-        [global::System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime DATA_VENDAField;
-        
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int ID_UNITATField;
-        
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int ID_USUARIField;
-        
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int ID_VENDAField;
-        
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private WPFGestioClients.VideoClubService.UNITAT_PELLICULA UNITAT_PELLICULAField;
-        
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private WPFGestioClients.VideoClubService.USUARI USUARIField;
-        
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime DATA_VENDA {
-            get {
-                return this.DATA_VENDAField;
-            }
-            set {
-                // A missing sale date deserializes as DateTime.MinValue.
-                if ((this.DATA_VENDAField.Equals(value) != true)) {
-                    this.DATA_VENDAField = value;
-                    this.RaisePropertyChanged("DATA_VENDA");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID_UNITAT {
-            get {
-                return this.ID_UNITATField;
-            }
-            set {
-                if ((this.ID_UNITATField.Equals(value) != true)) {
-                    this.ID_UNITATField = value;
-                    this.RaisePropertyChanged("ID_UNITAT");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID_USUARI {
-            get {
-                return this.ID_USUARIField;
-            }
-            set {
-                if ((this.ID_USUARIField.Equals(value) != true)) {
-                    this.ID_USUARIField = value;
-                    this.RaisePropertyChanged("ID_USUARI");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID_VENDA {
-            get {
-                return this.ID_VENDAField;
-            }
-            set {
-                if ((this.ID_VENDAField.Equals(value) != true)) {
-                    this.ID_VENDAField = value;
-                    this.RaisePropertyChanged("ID_VENDA");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public WPFGestioClients.VideoClubService.UNITAT_PELLICULA UNITAT_PELLICULA {
-            get {
-                return this.UNITAT_PELLICULAField;
-            }
-            set {
-                // Reference comparison: the event fires on any new instance, never for the same
-                // one assigned again.
-                if ((object.ReferenceEquals(this.UNITAT_PELLICULAField, value) != true)) {
-                    this.UNITAT_PELLICULAField = value;
-                    this.RaisePropertyChanged("UNITAT_PELLICULA");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public WPFGestioClients.VideoClubService.USUARI USUARI {
-            get {
-                return this.USUARIField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.USUARIField, value) != true)) {
-                    this.USUARIField = value;
-                    this.RaisePropertyChanged("USUARI");
-                }
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [global::System.SerializableAttribute()]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="FORMAT", Namespace="http://schemas.datacontract.org/2004/07/LinqVideoClub")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="FORMAT", Namespace="http://schemas.datacontract.org/2004/07/DATAVideoClub")]
     public class FORMAT : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [global::System.NonSerializedAttribute()]
@@ -612,17 +160,17 @@ namespace WPFGestioClients.VideoClubService {
         /// Both FORMAT2 and FORMAT3 hold another FORMAT of the same contract type.
         /// </summary>
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private WPFGestioClients.VideoClubService.FORMAT FORMAT2Field;
+        private WPFGestioClients.WCFVideoClubServiceReference.FORMAT FORMAT2Field;
         
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private WPFGestioClients.VideoClubService.FORMAT FORMAT3Field;
+        private WPFGestioClients.WCFVideoClubServiceReference.FORMAT FORMAT3Field;
         
         /// <summary>
         /// The array is exchanged whole; replacing or editing an element in place raises no event,
         /// only assigning a new array does.
         /// </summary>
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private WPFGestioClients.VideoClubService.FORMAT_UNITAT_PELLICULA[] FORMAT_UNITAT_PELLICULAField;
+        private WPFGestioClients.WCFVideoClubServiceReference.FORMAT_UNITAT_PELLICULA[] FORMAT_UNITAT_PELLICULAField;
         
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private int ID_FORMATField;
@@ -692,7 +240,7 @@ namespace WPFGestioClients.VideoClubService {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public WPFGestioClients.VideoClubService.FORMAT FORMAT2 {
+        public WPFGestioClients.WCFVideoClubServiceReference.FORMAT FORMAT2 {
             get {
                 return this.FORMAT2Field;
             }
@@ -705,7 +253,7 @@ namespace WPFGestioClients.VideoClubService {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public WPFGestioClients.VideoClubService.FORMAT FORMAT3 {
+        public WPFGestioClients.WCFVideoClubServiceReference.FORMAT FORMAT3 {
             get {
                 return this.FORMAT3Field;
             }
@@ -718,7 +266,7 @@ namespace WPFGestioClients.VideoClubService {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public WPFGestioClients.VideoClubService.FORMAT_UNITAT_PELLICULA[] FORMAT_UNITAT_PELLICULA {
+        public WPFGestioClients.WCFVideoClubServiceReference.FORMAT_UNITAT_PELLICULA[] FORMAT_UNITAT_PELLICULA {
             get {
                 return this.FORMAT_UNITAT_PELLICULAField;
             }
@@ -755,112 +303,6 @@ namespace WPFGestioClients.VideoClubService {
         }
     }
     
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [global::System.SerializableAttribute()]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="DEVOLUCIO", Namespace="http://schemas.datacontract.org/2004/07/LinqVideoClub")]
-    public class DEVOLUCIO : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
-        
-        [global::System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime DATA_DEVOLUCIOField;
-        
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int ID_DEVOLUCIOField;
-        
-        /// <summary>
-        /// Replacing an element of this array raises nothing; listeners only hear about a new array
-        /// being assigned.
-        /// </summary>
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private WPFGestioClients.VideoClubService.LLOGUER[] LLOGUERField;
-        
-        /// <summary>
-        /// Price held as a double, so fractional amounts carry binary rounding; a missing member
-        /// deserializes as 0.
-        /// </summary>
-        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private double PREU_LLOGUERField;
-        
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime DATA_DEVOLUCIO {
-            get {
-                return this.DATA_DEVOLUCIOField;
-            }
-            set {
-                if ((this.DATA_DEVOLUCIOField.Equals(value) != true)) {
-                    this.DATA_DEVOLUCIOField = value;
-                    this.RaisePropertyChanged("DATA_DEVOLUCIO");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID_DEVOLUCIO {
-            get {
-                return this.ID_DEVOLUCIOField;
-            }
-            set {
-                if ((this.ID_DEVOLUCIOField.Equals(value) != true)) {
-                    this.ID_DEVOLUCIOField = value;
-                    this.RaisePropertyChanged("ID_DEVOLUCIO");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public WPFGestioClients.VideoClubService.LLOGUER[] LLOGUER {
-            get {
-                return this.LLOGUERField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.LLOGUERField, value) != true)) {
-                    this.LLOGUERField = value;
-                    this.RaisePropertyChanged("LLOGUER");
-                }
-            }
-        }
-        
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public double PREU_LLOGUER {
-            get {
-                return this.PREU_LLOGUERField;
-            }
-            set {
-                // double.Equals counts NaN as equal to NaN and 0.0 as equal to -0.0, so neither
-                // change raises the event.
-                if ((this.PREU_LLOGUERField.Equals(value) != true)) {
-                    this.PREU_LLOGUERField = value;
-                    this.RaisePropertyChanged("PREU_LLOGUER");
-                }
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        /// <summary>
-        /// Same guard as in the other records: the handler is read once into a local before the
-        /// null check.
-        /// </summary>
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
 }
 
 #pragma warning restore 1591

@@ -31,6 +31,12 @@ namespace WCFVideoClub
         string ObtenirFormat(int idFormat);
 
         [OperationContract]
+        List<PELLICULA> ObtenirPelliculesLloguer(int idFormat, int idGenere);
+
+        [OperationContract]
+        List<PELLICULA> ObtenirPelliculesVenda(int idFormat, int idGenere);
+
+        [OperationContract]
         string ObtenirEstatPellicula(int idPellicula, int idFormat);
 
         [OperationContract]

@@ -15,6 +15,8 @@ namespace WCFVideoClub
             try
             {
                 db = new VideoClubDataClassesDataContext();
+                //Les entitats tornen pel servei sense les seves associacions: carregar-les en serialitzar faria cicles (USUARI.LLOGUER -> LLOGUER.USUARI ...)
+                db.DeferredLoadingEnabled = false;
                 db.Connection.Open();
             }
             catch (NullReferenceException)
@@ -292,6 +294,49 @@ namespace WCFVideoClub
                 if (format != null)
                     return format.FORMAT1;
                 else return "";
+            }
+            catch (NullReferenceException)
+            {
+                throw;
+            }
+            catch (SystemException)
+            {
+                throw;
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+        }
+
+        //ObtenirPelliculesLloguer: pel·lícules actives amb alguna còpia activa de lloguer del format i del gènere (0 = tots els gèneres)
+        public List<PELLICULA> ObtenirPelliculesLloguer(int idFormat, int idGenere)
+        {
+            return ObtenirPellicules(idFormat, idGenere, false);
+        }
+
+        //ObtenirPelliculesVenda: pel·lícules actives amb alguna còpia activa de venda del format i del gènere (0 = tots els gèneres)
+        public List<PELLICULA> ObtenirPelliculesVenda(int idFormat, int idGenere)
+        {
+            return ObtenirPellicules(idFormat, idGenere, true);
+        }
+
+        private List<PELLICULA> ObtenirPellicules(int idFormat, int idGenere, bool venda)
+        {
+            try
+            {
+                ConnexioDataContext();
+                var result = from p in db.PELLICULA
+                             where p.ACTIVA == 1
+                             && db.UNITAT_PELLICULA.Any(u => u.ID_PELLICULA == p.ID_PELLICULA && u.ACTIVA == 1
+                                 && (venda ? u.VENDA == 1 : u.LLOGUER == 1)
+                                 && db.FORMAT_UNITAT_PELLICULA.Any(f => f.ID_UNITAT == u.ID_UNITAT && f.ID_FORMAT == idFormat))
+                             && (idGenere == 0 || db.GENERE_PELLICULA.Any(g => g.ID_PELLICULA == p.ID_PELLICULA && g.ID_GENERE == idGenere))
+                             orderby p.TITOL
+                             select p;
+                List<PELLICULA> llistaPellicules = result.ToList();
+                DesconnexioDataContext();
+                return llistaPellicules;
             }
             catch (NullReferenceException)
             {

@@ -1,7 +1,9 @@
 using System;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.ServiceModel;
+using System.ServiceModel.Configuration;
 using Mono.Data.Sqlite;
 using Xunit;
 
@@ -42,6 +44,13 @@ namespace VideoClub.Tests
         public T Client<T>() where T : class
         {
             return new ChannelFactory<T>(new BasicHttpBinding(), new EndpointAddress(Adreca)).CreateChannel();
+        }
+
+        // L'adreça on l'App.config d'un programa apunta el seu client del servei.
+        public static EndpointAddress AdrecaDelPrograma(string exe)
+        {
+            Configuration config = ConfigurationManager.OpenExeConfiguration(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, exe));
+            return new EndpointAddress(ServiceModelSectionGroup.GetSectionGroup(config).Client.Endpoints[0].Address);
         }
 
         public void Dispose()

@@ -178,6 +178,9 @@ namespace WPFGestioClients.WCFVideoClubServiceReference {
         private char eSTATField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private FORMAT_UNITAT_PELLICULA[] fORMAT_UNITAT_PELLICULAField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int iD_PELLICULAField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -262,6 +265,19 @@ namespace WPFGestioClients.WCFVideoClubServiceReference {
                 if (!this.eSTATField.Equals(value)) {
                     this.eSTATField = value;
                     this.RaisePropertyChanged("ESTAT");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public FORMAT_UNITAT_PELLICULA[] FORMAT_UNITAT_PELLICULA {
+            get {
+                return this.fORMAT_UNITAT_PELLICULAField;
+            }
+            set {
+                if (!object.ReferenceEquals(this.fORMAT_UNITAT_PELLICULAField, value)) {
+                    this.fORMAT_UNITAT_PELLICULAField = value;
+                    this.RaisePropertyChanged("FORMAT_UNITAT_PELLICULA");
                 }
             }
         }
@@ -433,6 +449,9 @@ namespace WPFGestioClients.WCFVideoClubServiceReference {
         private System.Nullable<int> duRACIOField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private GENERE_PELLICULA[] gENERE_PELLICULAField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int iD_PELLICULAField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -589,6 +608,19 @@ namespace WPFGestioClients.WCFVideoClubServiceReference {
                 if (!this.duRACIOField.Equals(value)) {
                     this.duRACIOField = value;
                     this.RaisePropertyChanged("DURACIO");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public GENERE_PELLICULA[] GENERE_PELLICULA {
+            get {
+                return this.gENERE_PELLICULAField;
+            }
+            set {
+                if (!object.ReferenceEquals(this.gENERE_PELLICULAField, value)) {
+                    this.gENERE_PELLICULAField = value;
+                    this.RaisePropertyChanged("GENERE_PELLICULA");
                 }
             }
         }

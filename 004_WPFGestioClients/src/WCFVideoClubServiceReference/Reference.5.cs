@@ -1,4 +1,4 @@
-namespace WPFGestioInterna.WCFVideoClubServiceReference {
+namespace WPFGestioClients.WCFVideoClubServiceReference {
     using System.Runtime.Serialization;
     using System;
     
@@ -278,26 +278,20 @@ namespace WPFGestioInterna.WCFVideoClubServiceReference {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="GENERE", Namespace="http://schemas.datacontract.org/2004/07/DATAVideoClub")]
-    public partial class GENERE : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    [System.Runtime.Serialization.DataContractAttribute(Name="VISTA_NOVETATS", Namespace="http://schemas.datacontract.org/2004/07/DATAVideoClub")]
+    public partial class VISTA_NOVETATS : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int ACTIUField;
+        private System.Nullable<System.DateTime> DATA_ESTRENAField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime DATA_ALTAField;
+        private System.Nullable<int> Expr1Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<System.DateTime> DATA_BAIXAField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string GENERE1Field;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int ID_GENEREField;
+        private string TITOLField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -310,66 +304,40 @@ namespace WPFGestioInterna.WCFVideoClubServiceReference {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int ACTIU {
+        public System.Nullable<System.DateTime> DATA_ESTRENA {
             get {
-                return this.ACTIUField;
+                return this.DATA_ESTRENAField;
             }
             set {
-                if ((this.ACTIUField.Equals(value) != true)) {
-                    this.ACTIUField = value;
-                    this.RaisePropertyChanged("ACTIU");
+                if ((this.DATA_ESTRENAField.Equals(value) != true)) {
+                    this.DATA_ESTRENAField = value;
+                    this.RaisePropertyChanged("DATA_ESTRENA");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime DATA_ALTA {
+        public System.Nullable<int> Expr1 {
             get {
-                return this.DATA_ALTAField;
+                return this.Expr1Field;
             }
             set {
-                if ((this.DATA_ALTAField.Equals(value) != true)) {
-                    this.DATA_ALTAField = value;
-                    this.RaisePropertyChanged("DATA_ALTA");
+                if ((this.Expr1Field.Equals(value) != true)) {
+                    this.Expr1Field = value;
+                    this.RaisePropertyChanged("Expr1");
                 }
             }
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> DATA_BAIXA {
+        public string TITOL {
             get {
-                return this.DATA_BAIXAField;
+                return this.TITOLField;
             }
             set {
-                if ((this.DATA_BAIXAField.Equals(value) != true)) {
-                    this.DATA_BAIXAField = value;
-                    this.RaisePropertyChanged("DATA_BAIXA");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string GENERE1 {
-            get {
-                return this.GENERE1Field;
-            }
-            set {
-                if ((object.ReferenceEquals(this.GENERE1Field, value) != true)) {
-                    this.GENERE1Field = value;
-                    this.RaisePropertyChanged("GENERE1");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID_GENERE {
-            get {
-                return this.ID_GENEREField;
-            }
-            set {
-                if ((this.ID_GENEREField.Equals(value) != true)) {
-                    this.ID_GENEREField = value;
-                    this.RaisePropertyChanged("ID_GENERE");
+                if ((object.ReferenceEquals(this.TITOLField, value) != true)) {
+                    this.TITOLField = value;
+                    this.RaisePropertyChanged("TITOL");
                 }
             }
         }
@@ -383,4 +351,180 @@ namespace WPFGestioInterna.WCFVideoClubServiceReference {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TMP_COPIES", Namespace="http://schemas.datacontract.org/2004/07/DATAVideoClub")]
+    public partial class TMP_COPIES : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int BAIXAField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string FORMATField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int ID_FORMATField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int ID_PELLICULAField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int ID_TMPField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int ID_UNITATField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int LLOGUERField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<double> PREU_VENDAField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int VENDAField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int BAIXA {
+            get {
+                return this.BAIXAField;
+            }
+            set {
+                if ((this.BAIXAField.Equals(value) != true)) {
+                    this.BAIXAField = value;
+                    this.RaisePropertyChanged("BAIXA");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FORMAT {
+            get {
+                return this.FORMATField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FORMATField, value) != true)) {
+                    this.FORMATField = value;
+                    this.RaisePropertyChanged("FORMAT");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ID_FORMAT {
+            get {
+                return this.ID_FORMATField;
+            }
+            set {
+                if ((this.ID_FORMATField.Equals(value) != true)) {
+                    this.ID_FORMATField = value;
+                    this.RaisePropertyChanged("ID_FORMAT");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ID_PELLICULA {
+            get {
+                return this.ID_PELLICULAField;
+            }
+            set {
+                if ((this.ID_PELLICULAField.Equals(value) != true)) {
+                    this.ID_PELLICULAField = value;
+                    this.RaisePropertyChanged("ID_PELLICULA");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ID_TMP {
+            get {
+                return this.ID_TMPField;
+            }
+            set {
+                if ((this.ID_TMPField.Equals(value) != true)) {
+                    this.ID_TMPField = value;
+                    this.RaisePropertyChanged("ID_TMP");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ID_UNITAT {
+            get {
+                return this.ID_UNITATField;
+            }
+            set {
+                if ((this.ID_UNITATField.Equals(value) != true)) {
+                    this.ID_UNITATField = value;
+                    this.RaisePropertyChanged("ID_UNITAT");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int LLOGUER {
+            get {
+                return this.LLOGUERField;
+            }
+            set {
+                if ((this.LLOGUERField.Equals(value) != true)) {
+                    this.LLOGUERField = value;
+                    this.RaisePropertyChanged("LLOGUER");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<double> PREU_VENDA {
+            get {
+                return this.PREU_VENDAField;
+            }
+            set {
+                if ((this.PREU_VENDAField.Equals(value) != true)) {
+                    this.PREU_VENDAField = value;
+                    this.RaisePropertyChanged("PREU_VENDA");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int VENDA {
+            get {
+                return this.VENDAField;
+            }
+            set {
+                if ((this.VENDAField.Equals(value) != true)) {
+                    this.VENDAField = value;
+                    this.RaisePropertyChanged("VENDA");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
 }
