@@ -730,6 +730,8 @@ namespace WCFVideoClub
                 if (reserva != null)
                 {
                     reserva.ACTIVA = 0;
+                    //La còpia reservada torna a estar disponible
+                    db.UNITAT_PELLICULA.Single(up => up.ID_UNITAT == reserva.ID_UNITAT).ESTAT = 'D';
                     db.SubmitChanges();
                     DesconnexioDataContext();
                     return true;

@@ -4,7 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
-using WPFGestioInterna.WCFVideoClubServiceReference;
+using WPFGestioClients.WCFVideoClubServiceReference;
 
 namespace WPFGestioInterna
 {
@@ -880,17 +880,17 @@ namespace WPFGestioInterna
             {
                 switch (dtgArticles.SelectedItem.GetType().ToString())
                 {
-                    case "WPFGestioInterna.WCFVideoClubServiceReference.VISTA_ARTICLES_ACTIUS_LLOGUER":
+                    case "WPFGestioClients.WCFVideoClubServiceReference.VISTA_ARTICLES_ACTIUS_LLOGUER":
                         VISTA_ARTICLES_ACTIUS_LLOGUER PellLloguerSeleccionada = (VISTA_ARTICLES_ACTIUS_LLOGUER)dtgArticles.SelectedItem;
                         PellSelectionada = client.ObtenirPellicula(PellLloguerSeleccionada.ID_PELLICULA);
                         break;
 
-                    case "WPFGestioInterna.WCFVideoClubServiceReference.VISTA_ARTICLES_ACTIUS_VENDA":
+                    case "WPFGestioClients.WCFVideoClubServiceReference.VISTA_ARTICLES_ACTIUS_VENDA":
                         VISTA_ARTICLES_ACTIUS_VENDA PellVendaSeleccionada = (VISTA_ARTICLES_ACTIUS_VENDA)dtgArticles.SelectedItem;
                         PellSelectionada = client.ObtenirPellicula(PellVendaSeleccionada.ID_PELLICULA);
                         break;
 
-                    case "WPFGestioInterna.WCFVideoClubServiceReference.VISTA_ARTICLES_ACTIUS":
+                    case "WPFGestioClients.WCFVideoClubServiceReference.VISTA_ARTICLES_ACTIUS":
                         VISTA_ARTICLES_ACTIUS PellArticleSeleccionada = (VISTA_ARTICLES_ACTIUS)dtgArticles.SelectedItem;
                         PellSelectionada = client.ObtenirPellicula(PellArticleSeleccionada.ID_PELLICULA);
                         break;
@@ -915,17 +915,17 @@ namespace WPFGestioInterna
             {
                 switch (dtgArticles.SelectedItem.GetType().ToString())
                 {
-                    case "WPFGestioInterna.WCFVideoClubServiceReference.VISTA_ARTICLES_ACTIUS_LLOGUER":
+                    case "WPFGestioClients.WCFVideoClubServiceReference.VISTA_ARTICLES_ACTIUS_LLOGUER":
                         VISTA_ARTICLES_ACTIUS_LLOGUER PellLloguerSeleccionada = (VISTA_ARTICLES_ACTIUS_LLOGUER)dtgArticles.SelectedItem;
                         PellSelectionada = client.ObtenirPellicula(PellLloguerSeleccionada.ID_PELLICULA);
                         break;
 
-                    case "WPFGestioInterna.WCFVideoClubServiceReference.VISTA_ARTICLES_ACTIUS_VENDA":
+                    case "WPFGestioClients.WCFVideoClubServiceReference.VISTA_ARTICLES_ACTIUS_VENDA":
                         VISTA_ARTICLES_ACTIUS_VENDA PellVendaSeleccionada = (VISTA_ARTICLES_ACTIUS_VENDA)dtgArticles.SelectedItem;
                         PellSelectionada = client.ObtenirPellicula(PellVendaSeleccionada.ID_PELLICULA);
                         break;
 
-                    case "WPFGestioInterna.WCFVideoClubServiceReference.VISTA_ARTICLES_ACTIUS":
+                    case "WPFGestioClients.WCFVideoClubServiceReference.VISTA_ARTICLES_ACTIUS":
                         VISTA_ARTICLES_ACTIUS PellArticleSeleccionada = (VISTA_ARTICLES_ACTIUS)dtgArticles.SelectedItem;
                         PellSelectionada = client.ObtenirPellicula(PellArticleSeleccionada.ID_PELLICULA);
                         break;

@@ -5,7 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
-using WPFGestioInterna.WCFVideoClubServiceReference;
+using WPFGestioClients.WCFVideoClubServiceReference;
 
 namespace WPFGestioInterna
 {

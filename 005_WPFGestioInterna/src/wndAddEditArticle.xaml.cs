@@ -7,7 +7,7 @@ using System.Windows.Documents;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using System.IO;
-using WPFGestioInterna.WCFVideoClubServiceReference;
+using WPFGestioClients.WCFVideoClubServiceReference;
 
 namespace WPFGestioInterna
 {
@@ -16,15 +16,15 @@ namespace WPFGestioInterna
     /// </summary>
     public partial class wndAddEditArticle : Window
     {
-        private WPFGestioInterna.WCFVideoClubServiceReference.Service1Client client = new WPFGestioInterna.WCFVideoClubServiceReference.Service1Client();
-        private WPFGestioInterna.WCFVideoClubServiceReference.PARAMETRES_APLICACIO appParam = new WPFGestioInterna.WCFVideoClubServiceReference.PARAMETRES_APLICACIO();
-        private WPFGestioInterna.WCFVideoClubServiceReference.PELLICULA pelliculaActual;
+        private WPFGestioClients.WCFVideoClubServiceReference.Service1Client client = new WPFGestioClients.WCFVideoClubServiceReference.Service1Client();
+        private WPFGestioClients.WCFVideoClubServiceReference.PARAMETRES_APLICACIO appParam = new WPFGestioClients.WCFVideoClubServiceReference.PARAMETRES_APLICACIO();
+        private WPFGestioClients.WCFVideoClubServiceReference.PELLICULA pelliculaActual;
         private string FitxerCaratulaF = "";
         private string FitxerCaratulaP = "";
         private string FitxerVisionatPrevi = "";
-        private List<WPFGestioInterna.WCFVideoClubServiceReference.GENERE> LlistaGeneresPellicula = new List<WPFGestioInterna.WCFVideoClubServiceReference.GENERE>();
+        private List<WPFGestioClients.WCFVideoClubServiceReference.GENERE> LlistaGeneresPellicula = new List<WPFGestioClients.WCFVideoClubServiceReference.GENERE>();
 
-        public wndAddEditArticle(WPFGestioInterna.WCFVideoClubServiceReference.PELLICULA paramPellicula)
+        public wndAddEditArticle(WPFGestioClients.WCFVideoClubServiceReference.PELLICULA paramPellicula)
         {
             InitializeComponent();
             //Carregar els parametres de la aplicació
@@ -103,7 +103,7 @@ namespace WPFGestioInterna
                 //Validar les dades introduides
                 if (ValidarDadesIntroduides())
                 {
-                    var pellicula = new WPFGestioInterna.WCFVideoClubServiceReference.PELLICULA();
+                    var pellicula = new WPFGestioClients.WCFVideoClubServiceReference.PELLICULA();
                     int IntValor = 0;
                     DateTime DataValor;
                     pellicula.TITOL = txtTitol.Text;
@@ -244,7 +244,7 @@ namespace WPFGestioInterna
         /// separately from the service, so that the text box and the list saved on Acceptar both
         /// reflect the stored genres.
         /// </summary>
-        private void CarregarDadesPellicula(WPFGestioInterna.WCFVideoClubServiceReference.PELLICULA paramPellicula)
+        private void CarregarDadesPellicula(WPFGestioClients.WCFVideoClubServiceReference.PELLICULA paramPellicula)
         {
             if (paramPellicula != null)
             {
@@ -541,7 +541,7 @@ namespace WPFGestioInterna
         /// Joins genre names with ", ", with no trailing separator. For example, two genres A and B
         /// give "A, B", and an empty list gives "".
         /// </summary>
-        private string ObtenirGeneresPellicula(List<WPFGestioInterna.WCFVideoClubServiceReference.GENERE> LlistaGeneres)
+        private string ObtenirGeneresPellicula(List<WPFGestioClients.WCFVideoClubServiceReference.GENERE> LlistaGeneres)
         {
             try
             {

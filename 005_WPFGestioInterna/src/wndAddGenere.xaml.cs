@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using WPFGestioInterna.WCFVideoClubServiceReference;
+using WPFGestioClients.WCFVideoClubServiceReference;
 
 namespace WPFGestioInterna
 {

@@ -24,7 +24,7 @@ namespace WPFGestioInterna
         private void Acceptar()
         {
             this.Cursor = Cursors.Wait;
-            WPFGestioInterna.WCFVideoClubServiceReference.Service1Client client = new WPFGestioInterna.WCFVideoClubServiceReference.Service1Client();
+            WPFGestioClients.WCFVideoClubServiceReference.Service1Client client = new WPFGestioClients.WCFVideoClubServiceReference.Service1Client();
             // The password is sent as an int, so it must be digits that fit in one.
             int accesCorrecte = client.AccesUsuari(txtUsuari.Text, int.Parse(txtContrasena.Password));
 

@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using WPFGestioInterna.WCFVideoClubServiceReference;
+using WPFGestioClients.WCFVideoClubServiceReference;
 
 
 namespace WPFGestioInterna

@@ -1,7 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using WPFGestioInterna.WCFVideoClubServiceReference;
+using WPFGestioClients.WCFVideoClubServiceReference;
 using System.Media;
 using System.Windows.Interop;
 
@@ -14,8 +14,8 @@ namespace WPFGestioInterna
     /// </summary>
     public partial class wndDevolucio : Window
     {
-        WPFGestioInterna.WCFVideoClubServiceReference.Service1Client client = new Service1Client();
-        WPFGestioInterna.WCFVideoClubServiceReference.VISTA_LLOGUERS_ACTIUS lloguerActual = new VISTA_LLOGUERS_ACTIUS();
+        WPFGestioClients.WCFVideoClubServiceReference.Service1Client client = new Service1Client();
+        WPFGestioClients.WCFVideoClubServiceReference.VISTA_LLOGUERS_ACTIUS lloguerActual = new VISTA_LLOGUERS_ACTIUS();
         double preuLloguer = 0.0;
 
         public wndDevolucio(VISTA_LLOGUERS_ACTIUS paramLloguer)

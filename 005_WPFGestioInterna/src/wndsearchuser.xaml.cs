@@ -2,7 +2,8 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using WPFGestioInterna.WCFVideoClubServiceReference;
+using WPFGestioClients.WCFVideoClubServiceReference;
+using WCFVideoClubServiceReference = WPFGestioClients.WCFVideoClubServiceReference;
 
 
 namespace WPFGestioInterna

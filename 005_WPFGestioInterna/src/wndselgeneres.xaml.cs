@@ -6,7 +6,7 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
 using Microsoft.Win32;
-using WPFGestioInterna.WCFVideoClubServiceReference;
+using WPFGestioClients.WCFVideoClubServiceReference;
 
 namespace WPFGestioInterna
 {
@@ -17,7 +17,7 @@ namespace WPFGestioInterna
     {
         private Int32 IdPelliculaActual;
         private List<GENERE> llistaGeneresDisponibles= new List<GENERE>();
-        public System.Collections.Generic.List<WPFGestioInterna.WCFVideoClubServiceReference.GENERE> llistaGeneresPellicula = new List<GENERE>();
+        public System.Collections.Generic.List<WPFGestioClients.WCFVideoClubServiceReference.GENERE> llistaGeneresPellicula = new List<GENERE>();
         Service1Client client = new Service1Client();
 
         public wndSelGeneres(Int32 paramIdPellicula )

@@ -46,6 +46,19 @@ namespace VideoClub.Tests
             return new ChannelFactory<T>(new BasicHttpBinding(), new EndpointAddress(Adreca)).CreateChannel();
         }
 
+        // Un valor llegit directament de la base de dades del servei.
+        public object Consulta(string sql, int parametre)
+        {
+            using (SqliteConnection connexio = new SqliteConnection("Data Source=" + Path.Combine(carpeta, "VideoClub.sdf")))
+            {
+                connexio.Open();
+                SqliteCommand consulta = connexio.CreateCommand();
+                consulta.CommandText = sql;
+                consulta.Parameters.AddWithValue("@p", parametre);
+                return consulta.ExecuteScalar();
+            }
+        }
+
         // L'adreça on l'App.config d'un programa apunta el seu client del servei.
         public static EndpointAddress AdrecaDelPrograma(string exe)
         {
