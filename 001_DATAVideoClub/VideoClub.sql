@@ -1,6 +1,7 @@
 -- Esquema de la base de dades VideoClub (SQLite, a través del substitut de SQL Server Compact).
 -- Les columnes i els tipus són els de les classes de LINQ to SQL; el text es compara sense
--- distingir majúscules, com SQL Server. Crear-la: sqlite3 VideoClub.sdf < VideoClub.sql
+-- distingir majúscules, com SQL Server. Les dates es desen com a text 'AAAA-MM-DD HH:MM:SS.SSS', la
+-- forma en què el substitut les passa. Crear-la: sqlite3 VideoClub.sdf < VideoClub.sql
 
 CREATE TABLE USUARI (
     ID_USUARI INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -96,7 +97,7 @@ CREATE TABLE UNITAT_PELLICULA (
 CREATE TABLE FORMAT_UNITAT_PELLICULA (
     ID_UNITAT INT NOT NULL REFERENCES UNITAT_PELLICULA (ID_UNITAT),
     ID_FORMAT INT NOT NULL REFERENCES FORMAT (ID_FORMAT),
-    PRIMARY KEY (ID_UNITAT, ID_FORMAT)
+    PRIMARY KEY (ID_UNITAT)
 );
 
 CREATE TABLE DEVOLUCIO (
@@ -226,4 +227,4 @@ VALUES ('VideoClub', 'B00000000', 'Carrer Major, 1', '000000000', NULL, NULL, NU
     1, 48, 3, 60, 10, 'Imatges', 'Videos');
 
 INSERT INTO USUARI (CONTRASENYA, ACTIU, DATA_ALTA, IS_ADMINISTRADOR, NOM, COGNOM1, COGNOM2, DNI, ADREÇA, POBLACIO, TELEFON1)
-VALUES (1234, 1, date('now'), 1, 'Administrador', '', '', 'ADMIN', '', '', '');
+VALUES (1234, 1, strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime'), 1, 'Administrador', '', '', 'ADMIN', '', '', '');

@@ -775,7 +775,7 @@ namespace DATAVideoClub {
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_FORMAT", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID_FORMAT", DbType="Int NOT NULL")]
 		public int ID_FORMAT
 		{
 			get

@@ -234,9 +234,18 @@ namespace System.Data.SqlServerCe
             inner.Close();
         }
 
+        // SQLite's integers are 64-bit (an identity column has to be INTEGER PRIMARY KEY), while the
+        // mapping's Int columns are 32-bit, as in SQL Server Compact: they are reported as Int32, also
+        // to LINQ to SQL when it buffers a reader into a DataTable.
         public override DataTable GetSchemaTable()
         {
-            return inner.GetSchemaTable();
+            DataTable schema = inner.GetSchemaTable();
+            foreach (DataRow row in schema.Rows)
+            {
+                if (row["DataType"] as Type == typeof(long))
+                    row["DataType"] = typeof(int);
+            }
+            return schema;
         }
 
         public override IEnumerator GetEnumerator()
@@ -261,7 +270,8 @@ namespace System.Data.SqlServerCe
 
         public override Type GetFieldType(int ordinal)
         {
-            return inner.GetFieldType(ordinal);
+            Type type = inner.GetFieldType(ordinal);
+            return type == typeof(long) ? typeof(int) : type;
         }
 
         public override bool IsDBNull(int ordinal)
@@ -271,12 +281,16 @@ namespace System.Data.SqlServerCe
 
         public override object GetValue(int ordinal)
         {
-            return inner.GetValue(ordinal);
+            object value = inner.GetValue(ordinal);
+            return value is long ? (object)Convert.ToInt32(value) : value;
         }
 
         public override int GetValues(object[] values)
         {
-            return inner.GetValues(values);
+            int count = Math.Min(values.Length, FieldCount);
+            for (int i = 0; i < count; i++)
+                values[i] = GetValue(i);
+            return count;
         }
 
         public override bool GetBoolean(int ordinal)
