@@ -119,6 +119,8 @@ namespace VideoClub.Tests
             Assert.Equal(12.5, client.ObtenirPreuArticle(id));
             client.RealitzarReserva(NouClient(), copia, 1);
             Assert.Equal("R", client.ObtenirEstatPellicula(id, format));
+            NovaCopia(id, format, 1, 0, null);
+            Assert.Equal("D", client.ObtenirEstatPellicula(id, format));
         }
 
         // C5: la reserva d'una còpia lliure la deixa reservada i a les reserves de l'usuari; després no en queda cap de lliure.
