@@ -159,7 +159,7 @@ namespace VideoClub.Tests
         public void Informes()
         {
             int format = client.AltaFormat(Nom("F"));
-            string dni = new Random().Next(10000000, 99999999) + "z";
+            string dni = InternaTests.Dni();
             client.AltaUsuari(new USUARI { DNI = dni, NOM = "Nom", COGNOM1 = "Cognom", COGNOM2 = "Segon", CONTRASENYA = 3, ADREÇA = "", POBLACIO = "", TELEFON1 = "555" });
             int usuari = client.AccesUsuari(dni, 3);
 

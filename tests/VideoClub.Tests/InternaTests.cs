@@ -22,9 +22,12 @@ namespace VideoClub.Tests
             client = new Service1Client(new BasicHttpBinding(), adreca);
         }
 
-        private static string Dni()
+        private static readonly Random aleatori = new Random();
+
+        // Un DNI nou: vuit xifres i una lletra, en minúscula perquè l'alta el desa en majúscules.
+        public static string Dni()
         {
-            return new Random().Next(10000000, 99999999) + "x";
+            return aleatori.Next(10000000, 99999999) + "x";
         }
 
         private int NouClient(string dni)
