@@ -19,16 +19,6 @@ namespace System.Data.SqlServerCe
         {
             return new SqlCeConnection();
         }
-
-        public override DbCommand CreateCommand()
-        {
-            return new SqlCeCommand();
-        }
-
-        public override DbParameter CreateParameter()
-        {
-            return new SqliteParameter();
-        }
     }
 
     public sealed class SqlCeConnection : DbConnection
