@@ -21,11 +21,6 @@ namespace VideoClub.Tests
             client = new Service1Client(new BasicHttpBinding(), ServeiFixture.AdrecaDelPrograma("WPFGestioInterna.exe"));
         }
 
-        private static string Nom(string prefix)
-        {
-            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
-
         private int NovaPellicula(string titol, DateTime? estrena, params int[] generes)
         {
             PELLICULA pellicula = new PELLICULA { TITOL = titol, DATA_ESTRENA = estrena, CARATULA_FRONTAL = "", CARATULA_POSTERIOR = "", VISIONAT_PREVI = "" };
@@ -55,10 +50,10 @@ namespace VideoClub.Tests
         [Fact]
         public void Articles()
         {
-            int format = client.AltaFormat(Nom("F"));
-            int genere1 = client.AltaGenere(Nom("G"));
-            int genere2 = client.AltaGenere(Nom("G"));
-            string titol = Nom("Pel");
+            int format = client.AltaFormat(ServeiFixture.Nom("F"));
+            int genere1 = client.AltaGenere(ServeiFixture.Nom("G"));
+            int genere2 = client.AltaGenere(ServeiFixture.Nom("G"));
+            string titol = ServeiFixture.Nom("Pel");
             Assert.False(client.ExisteixPellicula(titol));
             int id = NovaPellicula(titol, null, genere1);
             Assert.True(client.ExisteixPellicula(titol.ToUpper()));
@@ -90,9 +85,9 @@ namespace VideoClub.Tests
         [Fact]
         public void CopiesDUnaPellicula()
         {
-            int format1 = client.AltaFormat(Nom("F"));
-            int format2 = client.AltaFormat(Nom("F"));
-            int id = NovaPellicula(Nom("Pel"), null, client.AltaGenere(Nom("G")));
+            int format1 = client.AltaFormat(ServeiFixture.Nom("F"));
+            int format2 = client.AltaFormat(ServeiFixture.Nom("F"));
+            int id = NovaPellicula(ServeiFixture.Nom("Pel"), null, client.AltaGenere(ServeiFixture.Nom("G")));
             int copia1 = client.AltaCopiaPellicula(new UNITAT_PELLICULA { LLOGUER = 1 }, id, format1);
             int copia2 = client.AltaCopiaPellicula(new UNITAT_PELLICULA { LLOGUER = 1 }, id, format1);
 
@@ -130,7 +125,7 @@ namespace VideoClub.Tests
         [Fact]
         public void Formats()
         {
-            string nom = Nom("Format");
+            string nom = ServeiFixture.Nom("Format");
             Assert.Equal(0, client.ExisteixFormat(nom));
             int id = client.AltaFormat(nom);
             Assert.Equal(id, client.ExisteixFormat(nom.ToLower()));
@@ -144,7 +139,7 @@ namespace VideoClub.Tests
         [Fact]
         public void Generes()
         {
-            string nom = Nom("Genere");
+            string nom = ServeiFixture.Nom("Genere");
             Assert.Equal(0, client.ExisteixGenere(nom));
             int id = client.AltaGenere(nom);
             Assert.Equal(id, client.ExisteixGenere(nom.ToLower()));
@@ -158,12 +153,12 @@ namespace VideoClub.Tests
         [Fact]
         public void Informes()
         {
-            int format = client.AltaFormat(Nom("F"));
+            int format = client.AltaFormat(ServeiFixture.Nom("F"));
             string dni = InternaTests.Dni();
             client.AltaUsuari(new USUARI { DNI = dni, NOM = "Nom", COGNOM1 = "Cognom", COGNOM2 = "Segon", CONTRASENYA = 3, ADREÇA = "", POBLACIO = "", TELEFON1 = "555" });
             int usuari = client.AccesUsuari(dni, 3);
 
-            string endarrerida = Nom("Endarrerida");
+            string endarrerida = ServeiFixture.Nom("Endarrerida");
             int copia = client.AltaCopiaPellicula(new UNITAT_PELLICULA { LLOGUER = 1 }, NovaPellicula(endarrerida, null), format);
             client.RealitzarReserva(usuari, copia, 1);
             client.AcceptarReserva(client.ObtenirLlistatReserves(usuari).Single().ID_RESERVA);
@@ -181,8 +176,8 @@ namespace VideoClub.Tests
             Assert.Equal(client.ObtenirFormat(format), rendiment.FORMAT);
             Assert.Equal(4.5, rendiment.TOTAL_EUROS_LLOGUER);
 
-            string nova = Nom("Nova");
-            string antiga = Nom("Antiga");
+            string nova = ServeiFixture.Nom("Nova");
+            string antiga = ServeiFixture.Nom("Antiga");
             NovaPellicula(nova, DateTime.Today.AddDays(-10));
             NovaPellicula(antiga, DateTime.Today.AddYears(-1));
             Assert.Equal(10, client.ObtenirLlistaNovetats().Single(n => n.TITOL == nova).Expr1);

@@ -19,11 +19,6 @@ namespace VideoClub.Tests
             client = new Service1Client(new BasicHttpBinding(), adreca);
         }
 
-        private static string Nom(string prefix)
-        {
-            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-        }
-
         private int NovaPellicula(string titol, int idGenere)
         {
             PELLICULA pellicula = new PELLICULA { TITOL = titol, DIRECTOR = "", PAIS = "", QUALIFICACIO = "", REPARTIMENT = "", ARGUMENT = "",
@@ -38,7 +33,7 @@ namespace VideoClub.Tests
 
         private int NouClient()
         {
-            string dni = Nom("C");
+            string dni = ServeiFixture.Nom("C");
             client.AltaUsuari(new USUARI { DNI = dni, NOM = "Nom", COGNOM1 = "Cognom", COGNOM2 = "Segon", CONTRASENYA = 7, ADREÇA = "", POBLACIO = "", TELEFON1 = "" });
             return client.AccesUsuari(dni, 7);
         }
@@ -56,8 +51,8 @@ namespace VideoClub.Tests
         [Fact]
         public void FormatsIGeneresPerFiltre()
         {
-            int actiu = client.AltaFormat(Nom("F"));
-            int baixa = client.AltaFormat(Nom("F"));
+            int actiu = client.AltaFormat(ServeiFixture.Nom("F"));
+            int baixa = client.AltaFormat(ServeiFixture.Nom("F"));
             client.BaixaFormat(baixa);
             Assert.Contains(client.ObtenirFormats(0), f => f.ID_FORMAT == actiu);
             Assert.Contains(client.ObtenirFormats(0), f => f.ID_FORMAT == baixa);
@@ -65,8 +60,8 @@ namespace VideoClub.Tests
             Assert.DoesNotContain(client.ObtenirFormats(1), f => f.ID_FORMAT == baixa);
             Assert.DoesNotContain(client.ObtenirFormats(2), f => f.ID_FORMAT == actiu);
             Assert.Contains(client.ObtenirFormats(2), f => f.ID_FORMAT == baixa);
-            int genereActiu = client.AltaGenere(Nom("G"));
-            int genereBaixa = client.AltaGenere(Nom("G"));
+            int genereActiu = client.AltaGenere(ServeiFixture.Nom("G"));
+            int genereBaixa = client.AltaGenere(ServeiFixture.Nom("G"));
             client.BaixaGenere(genereBaixa);
             Assert.Contains(client.ObtenirGeneres(0), g => g.ID_GENERE == genereActiu);
             Assert.Contains(client.ObtenirGeneres(0), g => g.ID_GENERE == genereBaixa);
@@ -80,15 +75,15 @@ namespace VideoClub.Tests
         [Fact]
         public void CatalegsPerFormatIGenere()
         {
-            int format = client.AltaFormat(Nom("F"));
-            int altreFormat = client.AltaFormat(Nom("F"));
-            int genere = client.AltaGenere(Nom("G"));
-            int altreGenere = client.AltaGenere(Nom("G"));
-            int deLloguer = NovaPellicula(Nom("P"), genere);
+            int format = client.AltaFormat(ServeiFixture.Nom("F"));
+            int altreFormat = client.AltaFormat(ServeiFixture.Nom("F"));
+            int genere = client.AltaGenere(ServeiFixture.Nom("G"));
+            int altreGenere = client.AltaGenere(ServeiFixture.Nom("G"));
+            int deLloguer = NovaPellicula(ServeiFixture.Nom("P"), genere);
             NovaCopia(deLloguer, format, 1, 0, null);
-            int deVenda = NovaPellicula(Nom("P"), altreGenere);
+            int deVenda = NovaPellicula(ServeiFixture.Nom("P"), altreGenere);
             NovaCopia(deVenda, format, 0, 1, 9.5);
-            int deBaixa = NovaPellicula(Nom("P"), genere);
+            int deBaixa = NovaPellicula(ServeiFixture.Nom("P"), genere);
             NovaCopia(deBaixa, format, 1, 1, 9.5);
             client.BaixaPellicula(deBaixa);
 
@@ -107,10 +102,10 @@ namespace VideoClub.Tests
         [Fact]
         public void DetallsDeLaPellicula()
         {
-            int format = client.AltaFormat(Nom("F"));
-            int genere1 = client.AltaGenere(Nom("G"));
-            int genere2 = client.AltaGenere(Nom("G"));
-            PELLICULA pellicula = new PELLICULA { TITOL = Nom("P"), CARATULA_FRONTAL = "", CARATULA_POSTERIOR = "", VISIONAT_PREVI = "" };
+            int format = client.AltaFormat(ServeiFixture.Nom("F"));
+            int genere1 = client.AltaGenere(ServeiFixture.Nom("G"));
+            int genere2 = client.AltaGenere(ServeiFixture.Nom("G"));
+            PELLICULA pellicula = new PELLICULA { TITOL = ServeiFixture.Nom("P"), CARATULA_FRONTAL = "", CARATULA_POSTERIOR = "", VISIONAT_PREVI = "" };
             int id = client.AltaPellicula(pellicula, new[] { new GENERE { ID_GENERE = genere1 }, new GENERE { ID_GENERE = genere2 } });
             Assert.Equal(client.ObtenirGenere(genere1) + ", " + client.ObtenirGenere(genere2), client.ObtenirGeneresPellicula(id));
             Assert.Equal("A", client.ObtenirEstatPellicula(id, format));
@@ -127,8 +122,8 @@ namespace VideoClub.Tests
         [Fact]
         public void ReservaDUnaCopiaLliure()
         {
-            int format = client.AltaFormat(Nom("F"));
-            int id = NovaPellicula(Nom("P"), client.AltaGenere(Nom("G")));
+            int format = client.AltaFormat(ServeiFixture.Nom("F"));
+            int id = NovaPellicula(ServeiFixture.Nom("P"), client.AltaGenere(ServeiFixture.Nom("G")));
             int copia = NovaCopia(id, format, 1, 0, null);
             int idUsuari = NouClient();
 
@@ -145,8 +140,8 @@ namespace VideoClub.Tests
         [Fact]
         public void VisionatPreviDeLaPellicula()
         {
-            int format = client.AltaFormat(Nom("F"));
-            PELLICULA pellicula = new PELLICULA { TITOL = Nom("P"), CARATULA_FRONTAL = "", CARATULA_POSTERIOR = "", VISIONAT_PREVI = "trailer.wmv" };
+            int format = client.AltaFormat(ServeiFixture.Nom("F"));
+            PELLICULA pellicula = new PELLICULA { TITOL = ServeiFixture.Nom("P"), CARATULA_FRONTAL = "", CARATULA_POSTERIOR = "", VISIONAT_PREVI = "trailer.wmv" };
             int id = client.AltaPellicula(pellicula, new GENERE[0]);
             NovaCopia(id, format, 1, 0, null);
             Assert.Equal("trailer.wmv", client.ObtenirPelliculesLloguer(format, 0).Single().VISIONAT_PREVI);

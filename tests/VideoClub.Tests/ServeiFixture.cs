@@ -46,6 +46,12 @@ namespace VideoClub.Tests
             return new ChannelFactory<T>(new BasicHttpBinding(), new EndpointAddress(Adreca)).CreateChannel();
         }
 
+        // Un nom que no ha fet servir cap altra prova.
+        public static string Nom(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
         // Un valor llegit directament de la base de dades del servei.
         public object Consulta(string sql, int parametre)
         {
