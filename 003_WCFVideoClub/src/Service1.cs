@@ -805,10 +805,10 @@ namespace WCFVideoClub
         {
             try
             {
-                ConnexioDataContext();
                 double totalLloguer=0;
                 PARAMETRES_APLICACIO preus = new PARAMETRES_APLICACIO();
                 preus = ObtenirParametresAplicacio();
+                ConnexioDataContext();
                 
                 //Resta en forma de TimeSpan
                 TimeSpan diff1 = dataDevolucio.Subtract(dataLloguer); 
@@ -1465,14 +1465,15 @@ namespace WCFVideoClub
 
                 List<GENERE> llistaGeneres = new List<GENERE>();
                 llistaGeneres.Clear();
-                foreach (var peli in result)
+                var llistaResult = result.ToList();
+                DesconnexioDataContext();
+                foreach (var peli in llistaResult)
                 {
                     GENERE generes = new GENERE();
                     generes.ID_GENERE = peli.ID_GENERE;
                     generes.GENERE1 = ObtenirGenere(peli.ID_GENERE);//Nom del genere
                     llistaGeneres.Add(generes);
                 }
-                DesconnexioDataContext();
                 return llistaGeneres;
             }
             catch (NullReferenceException)
@@ -1962,13 +1963,14 @@ namespace WCFVideoClub
         {
             try
             {
-                ConnexioDataContext();
                 BuidarTemporalCopiesPellicula();
+                ConnexioDataContext();
                 var llista_copies = from copies in db.UNITAT_PELLICULA
                          where copies.ID_PELLICULA == IdPellicula
                          && copies.ACTIVA == 1
                          select copies;//Me guardo totes les copies actives de la pel·lícula
                 List<UNITAT_PELLICULA> llistaCopies = llista_copies.ToList();
+                DesconnexioDataContext();
 
                 foreach(UNITAT_PELLICULA c in llistaCopies)
                 {
@@ -1982,10 +1984,11 @@ namespace WCFVideoClub
                     tmpCopia.VENDA = c.VENDA;
                     tmpCopia.PREU_VENDA = c.PREU_VENDA;
                     tmpCopia.BAIXA = 0;
+                    ConnexioDataContext();
                     db.TMP_COPIES.InsertOnSubmit(tmpCopia);
                     db.SubmitChanges();
+                    DesconnexioDataContext();
                 }
-                DesconnexioDataContext();
             }
             catch (NullReferenceException)
             {
