@@ -43,6 +43,7 @@ namespace WPFGestioClients
             // pages films and builds cover paths from RUTA_IMATGES, finds the parameters already
             // loaded.
             appParam = client.ObtenirParametresAplicacio();
+            this.Closed += delegate { client.Abort(); };
 
             InitializeComponent();
 

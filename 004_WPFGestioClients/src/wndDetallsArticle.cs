@@ -45,6 +45,7 @@ namespace WPFGestioClients
                 IdCatalog = paramCataleg;
                 IdFormat  = paramFormat;
                 appParam  = client.ObtenirParametresAplicacio();
+                this.Closed += delegate { client.Abort(); };
 
                 // Appends to whatever title text the XAML already holds.
                 lblDetall.Text       += " " + Pellicula.TITOL.ToString().ToUpper();
@@ -168,7 +169,7 @@ namespace WPFGestioClients
 
                 wndMediaPlayer Reprodueix = new wndMediaPlayer(Pellicula.VISIONAT_PREVI.ToString());
                 Reprodueix.Show();
-                // If the player throws, this line is skipped and the cursor stays on Wait.
+                // If the player throws, this line is skipped and the finally below restores the cursor.
                 this.Cursor = Cursors.Arrow;
             }
             catch (NullReferenceException ex)
@@ -182,6 +183,10 @@ namespace WPFGestioClients
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "VideoClub: " + ex.Source, MessageBoxButton.OK, MessageBoxImage.Error);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
             }
         }
 

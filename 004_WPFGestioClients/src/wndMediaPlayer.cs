@@ -44,6 +44,7 @@ namespace WPFGestioClients
             public wndMediaPlayer(string paramFitxerVideo)
             {
                 appParam = client.ObtenirParametresAplicacio();
+                client.Close();
                 // The video path is the configured folder joined with a backslash and the given
                 // file name, e.g. folder "V:\trailers" and "a.wmv" give "V:\trailers\a.wmv".
                 NomFitxerVideo = appParam.RUTA_VIDEOS + '\\' + paramFitxerVideo;
@@ -55,8 +56,11 @@ namespace WPFGestioClients
                 Timer.Interval = TimeSpan.FromMilliseconds(1000);
                 Timer.Tick += new EventHandler(ticktock);
                 Timer.Start();
+                this.Closed += delegate { Timer.Stop(); };
 
-                PlayVideoOnInit();
+                // The video starts once the window is shown, so a missing file closes a window
+                // that the caller has already shown.
+                this.Loaded += delegate { PlayVideoOnInit(); };
                 
             }
 
@@ -91,8 +95,6 @@ namespace WPFGestioClients
                  catch (System.IO.FileNotFoundException ex)
                  {
                      MessageBox.Show(ex.Message);
-                     // Closing from inside the constructor path means the caller's Show runs on a
-                     // window that has already closed.
                      this.Close();
                  }
 

@@ -24,11 +24,13 @@ namespace WPFGestioClients
 
             IdUsuari = paramIdUsuariActual;
             CatalegSeleccionat = paramCatalegSeleccionat;
-            // A value of 0 means none was chosen, so the field keeps its default until the grid
-            // load selects the first format.
+            // A value of 0 means none was chosen, so the grid load keeps the first format; else the
+            // grid selects the format chosen before.
             if (paramFormatSeleccionat != 0)
             {
                 FormatSeleccionat = paramFormatSeleccionat;
+                dtgFormats.SelectedValuePath = "ID_FORMAT";
+                dtgFormats.SelectedValue = FormatSeleccionat;
             }
         }
 
@@ -83,6 +85,7 @@ namespace WPFGestioClients
                 // The argument 1 is passed to the service as it stands; its meaning is defined by
                 // the service.
                 dtgFormats.ItemsSource = client.ObtenirFormats(1);
+                client.Close();
 
                 //Per defecte estarà seleccionat el primer element a l'inici.
                 if (dtgFormats.Items.Count > 0)

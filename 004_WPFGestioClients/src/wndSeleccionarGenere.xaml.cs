@@ -76,6 +76,7 @@ namespace WPFGestioClients
             {
                 int genere = GenereSeleccionat;
                 dtgGeneres.ItemsSource = client.ObtenirGeneres(1);
+                client.Close();
                 foreach (WCFVideoClubServiceReference.GENERE g in dtgGeneres.Items)
                 {
                     if (g.ID_GENERE == genere)
