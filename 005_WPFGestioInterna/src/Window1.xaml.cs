@@ -61,6 +61,10 @@ namespace WPFGestioInterna
 
                 System.Windows.MessageBox.Show(ex.Message, "VideoClub: " + ex.Source, MessageBoxButton.OK, MessageBoxImage.Error);
             }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
+            }
         }
 
 
@@ -99,7 +103,7 @@ namespace WPFGestioInterna
                     wndAcceptReserva wndAR = new wndAcceptReserva(ReservaSeleccionada);
                     wndAR.ShowDialog();
                     // Actualitzar la llista de reserves
-                    CarregarDataGridReserves(null);
+                    CarregarDataGridReserves(UsuariSeleccionat);
                 }
             
         }
@@ -112,7 +116,7 @@ namespace WPFGestioInterna
                 {
                     client.CancelarReserva(ReservaSeleccionada.ID_RESERVA);
                     // Actualitzar la llista de reserves
-                    CarregarDataGridReserves(null);
+                    CarregarDataGridReserves(UsuariSeleccionat);
 
                 }
             
@@ -154,6 +158,10 @@ namespace WPFGestioInterna
             {
 
                 System.Windows.MessageBox.Show(ex.Message, "VideoClub: " + ex.Source, MessageBoxButton.OK, MessageBoxImage.Error);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
             }
         }
 
@@ -322,6 +330,11 @@ namespace WPFGestioInterna
                 System.Windows.MessageBox.Show(ex.Message, "VideoClub: " + ex.Source, MessageBoxButton.OK, MessageBoxImage.Error);
                 return false;
             }
+            finally
+            {
+                LoadingConfig = false;
+                this.Cursor = Cursors.Arrow;
+            }
 
 
 
@@ -356,6 +369,10 @@ namespace WPFGestioInterna
             {
 
                 System.Windows.MessageBox.Show(ex.Message, "VideoClub: " + ex.Source, MessageBoxButton.OK, MessageBoxImage.Error);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
             }
         }
 
@@ -405,17 +422,21 @@ namespace WPFGestioInterna
 
                 this.Cursor = System.Windows.Input.Cursors.Arrow;
             }
-            catch (NullReferenceException)
+            catch (NullReferenceException ex)
             {
-                throw;
+                System.Windows.MessageBox.Show(ex.Message, "VideoClub: " + ex.Source, MessageBoxButton.OK, MessageBoxImage.Error);
             }
-            catch (SystemException)
+            catch (SystemException ex)
             {
-                throw;
+                System.Windows.MessageBox.Show(ex.Message, "VideoClub: " + ex.Source, MessageBoxButton.OK, MessageBoxImage.Error);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                throw;
+                System.Windows.MessageBox.Show(ex.Message, "VideoClub: " + ex.Source, MessageBoxButton.OK, MessageBoxImage.Error);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
             }
         }
 
@@ -464,6 +485,10 @@ namespace WPFGestioInterna
 
                 System.Windows.MessageBox.Show(ex.Message, "VideoClub: " + ex.Source, MessageBoxButton.OK, MessageBoxImage.Error);
             }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
+            }
         }
         private void CarregarDataGridInforme1()
         {
@@ -489,6 +514,10 @@ namespace WPFGestioInterna
             {
 
                 System.Windows.MessageBox.Show(ex.Message, "VideoClub: " + ex.Source, MessageBoxButton.OK, MessageBoxImage.Error);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
             }
         }
         private void CarregarDataGridInforme2()
@@ -516,6 +545,10 @@ namespace WPFGestioInterna
 
                 System.Windows.MessageBox.Show(ex.Message, "VideoClub: " + ex.Source, MessageBoxButton.OK, MessageBoxImage.Error);
             }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
+            }
         }
 
         private void CarregarDataGridInforme3()
@@ -542,6 +575,10 @@ namespace WPFGestioInterna
             {
 
                 System.Windows.MessageBox.Show(ex.Message, "VideoClub: " + ex.Source, MessageBoxButton.OK, MessageBoxImage.Error);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
             }
         }
 
@@ -587,6 +624,10 @@ namespace WPFGestioInterna
             {
 
                 System.Windows.MessageBox.Show(ex.Message, "VideoClub: " + ex.Source, MessageBoxButton.OK, MessageBoxImage.Error);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
             }
 
         }
@@ -806,7 +847,8 @@ namespace WPFGestioInterna
                 txtTelefon.Background = System.Windows.Media.Brushes.White;
             }
 
-            if (txtContrasenya.Text.Length == 0)
+            int iContrasenya = 0;
+            if (!Int32.TryParse(txtContrasenya.Text, out iContrasenya))
             {
                 txtContrasenya.Background = System.Windows.Media.Brushes.LightCoral;
                 Valid = false;
@@ -1311,7 +1353,11 @@ namespace WPFGestioInterna
 
                     case 9: // Configuració
                         tbConfiguracio.Visibility = Visibility.Visible;
-                        CarregarParametresAplicacio();
+                        // Amb canvis pendents s'hi torna des de l'avís de dalt: no es recarreguen
+                        if (btnConfigAcceptar.IsEnabled == false && btnConfigCancelar.IsEnabled == false)
+                        {
+                            CarregarParametresAplicacio();
+                        }
                         break;
                 }
             }

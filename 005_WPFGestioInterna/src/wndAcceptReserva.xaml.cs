@@ -20,6 +20,7 @@ namespace WPFGestioInterna
         public wndAcceptReserva(WCFVideoClubServiceReference.VISTA_RESERVES_ACTIVES paramReserva)
         {
             InitializeComponent();
+            this.Closed += delegate { client.Abort(); };
             reservaActual = paramReserva;
             CarregarDadesReserva(reservaActual);
             btnAcceptar.Focus();

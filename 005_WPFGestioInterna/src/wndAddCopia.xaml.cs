@@ -29,6 +29,7 @@ namespace WPFGestioInterna
             unitatActual = paramUnitat;
             IdPelliculaActual = paramIdPellicula;
             InitializeComponent();
+            this.Closed += delegate { client.Abort(); };
             // Formats must be loaded before CarregarDadesArticle, which looks up the copy's format
             // in LlistaFormats.
             CarregarDataGridFormats(1);
@@ -59,7 +60,7 @@ namespace WPFGestioInterna
             else
                 optVenda.IsChecked = false;
 
-            int idformatarticle = client.ObtenirFormatUnitat(paramArticle.ID_UNITAT);
+            int idformatarticle = paramArticle.ID_FORMAT;
             bool format_trobat = false;
             // Zero is read as no format, so the first row stays selected.
             if (idformatarticle != 0)
@@ -135,6 +136,7 @@ namespace WPFGestioInterna
                 else
                 {
                     MessageBox.Show("Ha de seleccionar 1 format", this.Title, MessageBoxButton.OK, MessageBoxImage.Stop);
+                    return;
                 }
             }
             else
@@ -174,6 +176,7 @@ namespace WPFGestioInterna
                 else
                 {
                     MessageBox.Show("Ha de seleccionar 1 format", this.Title, MessageBoxButton.OK, MessageBoxImage.Stop);
+                    return;
                 }
             }
             this.Close();
@@ -226,6 +229,10 @@ namespace WPFGestioInterna
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "VideoClub: " + ex.Source, MessageBoxButton.OK, MessageBoxImage.Stop);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Arrow;
             }
         }
         #endregion

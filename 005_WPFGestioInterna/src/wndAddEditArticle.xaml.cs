@@ -32,6 +32,7 @@ namespace WPFGestioInterna
             // The service parameters are loaded before any film data because the cover image paths
             // are built from RUTA_IMATGES.
             appParam = client.ObtenirParametresAplicacio();
+            this.Closed += delegate { client.Abort(); };
 
             //Si s'ha rebut una pellicula pk és editar
             //Si no s'ha rebut cap pellicula és alta nova
@@ -125,6 +126,10 @@ namespace WPFGestioInterna
                         // AltaPellicula, which is needed before the files below can be named.
                         idPelicula = pelliculaActual.ID_PELLICULA;
                         pellicula.ID_PELLICULA = idPelicula;
+                        // The stored file names are kept until the second save below replaces them.
+                        pellicula.CARATULA_FRONTAL = pelliculaActual.CARATULA_FRONTAL;
+                        pellicula.CARATULA_POSTERIOR = pelliculaActual.CARATULA_POSTERIOR;
+                        pellicula.VISIONAT_PREVI = pelliculaActual.VISIONAT_PREVI;
                         client.ModificarPellicula(pellicula);
                     }
                     else
@@ -162,14 +167,15 @@ namespace WPFGestioInterna
                     String FitxerOrigen;
                     String FitxerDesti;
 
-                    // FitxerCaratulaF is non-empty only after the user has picked or kept a file.
+                    // FitxerCaratulaF is non-empty only after the user has picked a file.
                     // The copy is renamed after the film id, so id 42 gives "42_F.jpg". Overwrite
                     // is on, so a previous cover with the same name is replaced.
                     if (FitxerCaratulaF.Length > 0)
                     {
                         FitxerOrigen = FitxerCaratulaF;
                         FitxerDesti = appParam.RUTA_IMATGES + '\\' + idPelicula + "_F.jpg";
-                        System.IO.File.Copy(FitxerOrigen, FitxerDesti, true);
+                        if (!String.Equals(Path.GetFullPath(FitxerOrigen), Path.GetFullPath(FitxerDesti), StringComparison.OrdinalIgnoreCase))
+                            System.IO.File.Copy(FitxerOrigen, FitxerDesti, true);
                         pellicula.CARATULA_FRONTAL = idPelicula + "_F.jpg";
                     }
                     else
@@ -185,7 +191,8 @@ namespace WPFGestioInterna
                         // The back cover follows the same rule with the suffix "_B", so id 42
                         // gives "42_B.jpg".
                         FitxerDesti = appParam.RUTA_IMATGES + '\\' + idPelicula + "_B.jpg";
-                        System.IO.File.Copy(FitxerOrigen, FitxerDesti, true);
+                        if (!String.Equals(Path.GetFullPath(FitxerOrigen), Path.GetFullPath(FitxerDesti), StringComparison.OrdinalIgnoreCase))
+                            System.IO.File.Copy(FitxerOrigen, FitxerDesti, true);
                         pellicula.CARATULA_POSTERIOR = idPelicula + "_B.jpg";
                     }
                     else
@@ -199,7 +206,8 @@ namespace WPFGestioInterna
                         // The preview video goes to RUTA_VIDEOS and is named only by the id, so id
                         // 42 gives "42.wmv".
                         FitxerDesti = appParam.RUTA_VIDEOS + '\\' + idPelicula + ".wmv";
-                        System.IO.File.Copy(FitxerOrigen, FitxerDesti, true);
+                        if (!String.Equals(Path.GetFullPath(FitxerOrigen), Path.GetFullPath(FitxerDesti), StringComparison.OrdinalIgnoreCase))
+                            System.IO.File.Copy(FitxerOrigen, FitxerDesti, true);
                         pellicula.VISIONAT_PREVI = idPelicula + ".wmv";
                     }
                     else
@@ -279,8 +287,8 @@ namespace WPFGestioInterna
             dlg.Filter = "JPEG (.jpg)|*.jpg";
             dlg.Multiselect = false;
             Nullable<bool> result = dlg.ShowDialog();
-            // If the dialog is cancelled, the path falls back to whatever the text box already
-            // holds, and the preview is refreshed from it.
+            // If the dialog is cancelled, the file picked before, if any, stays, and the preview is
+            // refreshed from it.
             if (result == true && result.HasValue == true)
             {
                 FitxerCaratulaF = dlg.FileName;
@@ -289,9 +297,8 @@ namespace WPFGestioInterna
             }
             else
             {
-                // When editing without choosing a new file, this makes FitxerCaratulaF non-empty
-                // with the stored name, and Acceptar then takes the copy branch.
-                FitxerCaratulaF = txtCaratulaF.Text;
+                // With nothing picked FitxerCaratulaF stays empty, so Acceptar keeps the stored name and
+                // copies nothing.
                 imgFrontal.Source = GetImatge(FitxerCaratulaF);
             }
 
@@ -312,8 +319,7 @@ namespace WPFGestioInterna
             }
             else
             {
-                // Same fallback as the front cover.
-                FitxerCaratulaP = txtCaratulaP.Text;
+                // Same as the front cover.
                 imgPosterior.Source = GetImatge(FitxerCaratulaP);
             }
         }
@@ -332,8 +338,7 @@ namespace WPFGestioInterna
             }
             else
             {
-                // Same fallback. No preview is shown for the video.
-                FitxerVisionatPrevi = txtVisionatPrevi.Text;
+                // Same as the front cover. No preview is shown for the video.
             }
         }
 
@@ -463,6 +468,8 @@ namespace WPFGestioInterna
             //Comprobar tipus data
             try
             {
+                // An empty date is accepted.
+                txtDataEstrena.Background = Brushes.White;
                 if (txtDataEstrena.Text.Length > 0)
                 {
                     //El DateTime resultant no es pot guardar però si comprobar que es data

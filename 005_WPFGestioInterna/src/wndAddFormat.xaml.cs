@@ -17,6 +17,7 @@ namespace WPFGestioInterna
         public wndAddFormat()
         {
             InitializeComponent();
+            this.Closed += delegate { client.Abort(); };
             txtFormat.Focus();
         }
 

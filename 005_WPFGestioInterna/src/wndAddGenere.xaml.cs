@@ -14,6 +14,7 @@ namespace WPFGestioInterna
         public wndAddGenere()
         {
             InitializeComponent();
+            this.Closed += delegate { client.Abort(); };
             txtGenere.Focus();
         }
 

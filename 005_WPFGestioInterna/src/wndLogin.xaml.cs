@@ -25,11 +25,11 @@ namespace WPFGestioInterna
         {
             this.Cursor = Cursors.Wait;
             WPFGestioClients.WCFVideoClubServiceReference.Service1Client client = new WPFGestioClients.WCFVideoClubServiceReference.Service1Client();
-            // The password is sent as an int, so it must be digits that fit in one.
-            int accesCorrecte = client.AccesUsuari(txtUsuari.Text, int.Parse(txtContrasena.Password));
 
             try
             {
+                // The password is sent as an int, so it must be digits that fit in one.
+                int accesCorrecte = client.AccesUsuari(txtUsuari.Text, int.Parse(txtContrasena.Password));
                 if (accesCorrecte == 0) //Login incerrecte
                 {
                     MessageBox.Show("Usuari i/o contrasenyta incorrectes", "Error", MessageBoxButton.OK, MessageBoxImage.Stop);

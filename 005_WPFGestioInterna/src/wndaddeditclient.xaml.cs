@@ -18,6 +18,7 @@ namespace WPFGestioInterna
         public wndAddEditClient(USUARI paramUsuari)
         {
             InitializeComponent();
+            this.Closed += delegate { client.Abort(); };
             usuariActual = paramUsuari;
             if (paramUsuari != null)
             {
@@ -72,6 +73,8 @@ namespace WPFGestioInterna
                     if (usuariActual != null)
                     {
                         usuari.ID_USUARI = usuariActual.ID_USUARI;
+                        // The password is the one in its box, which Restablir sets back to the default.
+                        usuari.CONTRASENYA = Int32.Parse(txtContrasenya.Text);
                         client.ModificarUsuari(usuari);
                     }
                     else
@@ -79,6 +82,7 @@ namespace WPFGestioInterna
                         txtCodiUsuari.Text = codiUsuari;
                         txtContrasenya.Text = txtCodiUsuari.Text.Substring(txtCodiUsuari.Text.Length - 4);
                         client.AltaUsuari(usuari);
+                        usuari.ID_USUARI = client.BuscarUsuari(usuari.DNI).ID_USUARI;
                     }
 
                     //Comprabem el state del CheckBox per veure si s’ha de realitzar la impressió

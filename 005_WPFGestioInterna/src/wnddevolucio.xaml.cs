@@ -21,6 +21,7 @@ namespace WPFGestioInterna
         public wndDevolucio(VISTA_LLOGUERS_ACTIUS paramLloguer)
         {
             InitializeComponent();
+            this.Closed += delegate { client.Abort(); };
 
             // Must be assigned before CarregarDadesLloguer, because that method reads this field,
             // not its parameter, when it asks for the price.

@@ -24,6 +24,7 @@ namespace WPFGestioInterna
         public wndSearchUser()
         {
             InitializeComponent();
+            this.Closed += delegate { client.Abort(); };
             this.txtCodiUsuari.Focus();
         }
 

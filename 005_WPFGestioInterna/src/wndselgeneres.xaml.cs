@@ -24,6 +24,7 @@ namespace WPFGestioInterna
         {
             IdPelliculaActual = paramIdPellicula;
             InitializeComponent();
+            this.Closed += delegate { client.Abort(); };
         }
 
         private void btnAcceptar_Click(object sender, RoutedEventArgs e)
