@@ -28,7 +28,7 @@ namespace VideoClub.Tests
             {
                 connexio.Open();
                 SqliteCommand script = connexio.CreateCommand();
-                script.CommandText = File.ReadAllText(Path.Combine(arrel, "001_DATAVideoClub", "VideoClub.sql"));
+                script.CommandText = File.ReadAllText(Path.Combine(arrel, "DATAVideoClub", "VideoClub.sql"));
                 script.ExecuteNonQuery();
             }
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WCFVideoClubHost.exe");
