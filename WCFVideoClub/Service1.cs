@@ -117,7 +117,7 @@ namespace WCFVideoClub
             //finestra generes.
             try
             {
-                List<GENERE> list1, list2 = new List<GENERE>();
+                List<GENERE> llistaGeneres = new List<GENERE>();
                 ConnexioDataContext();
                 switch (Filtre)
                 {
@@ -126,28 +126,25 @@ namespace WCFVideoClub
                         var result = from g in db.GENERE
                                      orderby g.GENERE1
                                      select g;
-                        list1 = result.ToList();
-                        list2 = list1;
+                        llistaGeneres = result.ToList();
                         break;
                     case 1:
                         var result1 = from g in db.GENERE
                                       where g.ACTIU == 1
                                       orderby g.GENERE1
                                       select g;
-                        list1 = result1.ToList();
-                        list2 = list1;
+                        llistaGeneres = result1.ToList();
                         break;
                     case 2:
                         var result2 = from g in db.GENERE
                                       where g.ACTIU == 0
                                       orderby g.GENERE1
                                       select g;
-                        list1 = result2.ToList();
-                        list2 = list1;
+                        llistaGeneres = result2.ToList();
                         break;
                 }
                 DesconnexioDataContext();
-                return list2;
+                return llistaGeneres;
             }
             catch (NullReferenceException)
             {
@@ -210,7 +207,7 @@ namespace WCFVideoClub
                 int i = 0;
                 foreach (GENERE_PELLICULA g in generePelicula)
                 {
-                    llistaGeneres = llistaGeneres + ObtenirGenere(g.ID_GENERE).ToString();
+                    llistaGeneres = llistaGeneres + ObtenirGenere(g.ID_GENERE);
                     i++;
                     if (i < generePelicula.Count)
                         llistaGeneres = llistaGeneres + ", ";
@@ -237,7 +234,7 @@ namespace WCFVideoClub
             //finestra formats.
             try
             {
-                List<FORMAT> list1, list2 = new List<FORMAT>();
+                List<FORMAT> llistaFormats = new List<FORMAT>();
                 ConnexioDataContext();
                 switch (Filtre)
                 {
@@ -245,28 +242,25 @@ namespace WCFVideoClub
                         var result = from f in db.FORMAT
                                      orderby f.FORMAT1
                                      select f;
-                        list1 = result.ToList();
-                        list2 = list1;
+                        llistaFormats = result.ToList();
                         break;
                     case 1:
                         var result1 = from f in db.FORMAT
                                       where f.ACTIU == 1
                                       orderby f.FORMAT1
                                       select f;
-                        list1 = result1.ToList();
-                        list2 = list1;
+                        llistaFormats = result1.ToList();
                         break;
                     case 2:
                         var result2 = from f in db.FORMAT
                                       where f.ACTIU == 0
                                       orderby f.FORMAT1
                                       select f;
-                        list1 = result2.ToList();
-                        list2 = list1;
+                        llistaFormats = result2.ToList();
                         break;
                 }
                 DesconnexioDataContext();
-                return list2;
+                return llistaFormats;
             }
             catch (NullReferenceException)
             {
@@ -446,7 +440,7 @@ namespace WCFVideoClub
             //finestra Usuaris.
             try
             {
-                List<USUARI> llistaUsuaris, llistaUsuaris2 = new List<USUARI>();
+                List<USUARI> llistaUsuaris = new List<USUARI>();
                 ConnexioDataContext();
                 switch (Filtre)
                 {
@@ -457,7 +451,6 @@ namespace WCFVideoClub
                                      orderby u.NOM
                                      select u;
                         llistaUsuaris = result.ToList();
-                        llistaUsuaris2 = llistaUsuaris;
                         break;
                     case 1:
                         //Filtre --> Usuaris alta
@@ -467,7 +460,6 @@ namespace WCFVideoClub
                                       orderby u.NOM
                                       select u;
                         llistaUsuaris = result1.ToList();
-                        llistaUsuaris2 = llistaUsuaris;
                         break;
                     case 2:
                         //Filtre --> Usuaris baixa
@@ -477,11 +469,10 @@ namespace WCFVideoClub
                                       orderby u.NOM
                                       select u;
                         llistaUsuaris = result2.ToList();
-                        llistaUsuaris2 = llistaUsuaris;
                         break;
                 }
                 DesconnexioDataContext();
-                return llistaUsuaris2;
+                return llistaUsuaris;
             }
             catch (NullReferenceException)
             {
@@ -564,20 +555,16 @@ namespace WCFVideoClub
         {
             try
             {
-                List<VISTA_RESERVES_ACTIVES> llistat, llistatReserves;
-                llistat = new List<VISTA_RESERVES_ACTIVES>();
-                llistat.Clear();
+                List<VISTA_RESERVES_ACTIVES> llistat;
 
                 ConnexioDataContext();
                 if (IdUsuari == 0)
                 {
-                    llistatReserves = db.VISTA_RESERVES_ACTIVES.Select(vista_reserves_actives => vista_reserves_actives).ToList();
-                    llistat = llistatReserves;
+                    llistat = db.VISTA_RESERVES_ACTIVES.ToList();
                 }
                 else
                 {
-                    llistatReserves = db.VISTA_RESERVES_ACTIVES.Where(vista_reserves_actives => vista_reserves_actives.ID_USUARI == IdUsuari).ToList();
-                    llistat = llistatReserves;
+                    llistat = db.VISTA_RESERVES_ACTIVES.Where(vista_reserves_actives => vista_reserves_actives.ID_USUARI == IdUsuari).ToList();
                 }
                 DesconnexioDataContext();
                 return llistat;
@@ -601,19 +588,15 @@ namespace WCFVideoClub
         {
             try
             {
-                List<VISTA_LLOGUERS_ACTIUS> llistat, llistatLloguers;
-                llistat = new List<VISTA_LLOGUERS_ACTIUS>();
-                llistat.Clear();
+                List<VISTA_LLOGUERS_ACTIUS> llistat;
                 ConnexioDataContext();
                 if (IdUsuari == 0)
                 {
-                    llistatLloguers = db.VISTA_LLOGUERS_ACTIUS.Select(vista_lloguers_actius => vista_lloguers_actius).ToList();
-                    llistat = llistatLloguers;
+                    llistat = db.VISTA_LLOGUERS_ACTIUS.ToList();
                 }
                 else
                 {
-                    llistatLloguers = db.VISTA_LLOGUERS_ACTIUS.Where(vista_lloguers_actius => vista_lloguers_actius.ID_USUARI == IdUsuari).ToList();
-                    llistat = llistatLloguers;
+                    llistat = db.VISTA_LLOGUERS_ACTIUS.Where(vista_lloguers_actius => vista_lloguers_actius.ID_USUARI == IdUsuari).ToList();
                 }
                 
                 DesconnexioDataContext();
@@ -641,9 +624,7 @@ namespace WCFVideoClub
                 ConnexioDataContext();
                 USUARI usuari = db.USUARI.Where(u => u.DNI.StartsWith(DNI)).FirstOrDefault();
                 DesconnexioDataContext();
-                if (usuari != null)
-                    return usuari;
-                else return null;
+                return usuari;
             }
             catch (NullReferenceException)
             {
@@ -806,8 +787,7 @@ namespace WCFVideoClub
             try
             {
                 double totalLloguer=0;
-                PARAMETRES_APLICACIO preus = new PARAMETRES_APLICACIO();
-                preus = ObtenirParametresAplicacio();
+                PARAMETRES_APLICACIO preus = ObtenirParametresAplicacio();
                 ConnexioDataContext();
                 
                 //Resta en forma de TimeSpan
@@ -849,13 +829,9 @@ namespace WCFVideoClub
             try
             {
                 ConnexioDataContext();
-                PARAMETRES_APLICACIO parametres_aplicacio = db.PARAMETRES_APLICACIO.Select(p => p).FirstOrDefault();
+                PARAMETRES_APLICACIO parametres_aplicacio = db.PARAMETRES_APLICACIO.FirstOrDefault();
                 DesconnexioDataContext();
-                if (parametres_aplicacio != null)
-                {
-                    return parametres_aplicacio;
-                }
-                else return null;
+                return parametres_aplicacio;
             }
             catch (NullReferenceException)
             {
@@ -934,7 +910,7 @@ namespace WCFVideoClub
             try
             {
                 ConnexioDataContext();
-                List<VISTA_ARTICLES_ACTIUS> articles = db.VISTA_ARTICLES_ACTIUS.Select(vista_articles_actius => vista_articles_actius).ToList();
+                List<VISTA_ARTICLES_ACTIUS> articles = db.VISTA_ARTICLES_ACTIUS.ToList();
                 DesconnexioDataContext();
                 return articles;
             }
@@ -958,7 +934,7 @@ namespace WCFVideoClub
             try
             {
                 ConnexioDataContext();
-                List<VISTA_ARTICLES_ACTIUS_LLOGUER> articles = db.VISTA_ARTICLES_ACTIUS_LLOGUER.Select(vista_articles_actius_lloguer => vista_articles_actius_lloguer).ToList();
+                List<VISTA_ARTICLES_ACTIUS_LLOGUER> articles = db.VISTA_ARTICLES_ACTIUS_LLOGUER.ToList();
                 DesconnexioDataContext();
                 return articles;
             }
@@ -982,7 +958,7 @@ namespace WCFVideoClub
             try
             {
                 ConnexioDataContext();
-                List<VISTA_ARTICLES_ACTIUS_VENDA> articles = db.VISTA_ARTICLES_ACTIUS_VENDA.Select(vista_articles_actius_venda => vista_articles_actius_venda).ToList();
+                List<VISTA_ARTICLES_ACTIUS_VENDA> articles = db.VISTA_ARTICLES_ACTIUS_VENDA.ToList();
                 DesconnexioDataContext();
                 return articles;
             }
@@ -1453,7 +1429,7 @@ namespace WCFVideoClub
             }
         }
 
-        ////ObtenirLlistaGeneresPellicula
+        //ObtenirLlistaGeneresPellicula
         public List<GENERE> ObtenirLlistaGeneresPellicula(int IdPellicula)
         {
             try
@@ -1464,7 +1440,6 @@ namespace WCFVideoClub
                              select new { genere_pellicula.ID_GENERE, genere_pellicula.ID_PELLICULA };
 
                 List<GENERE> llistaGeneres = new List<GENERE>();
-                llistaGeneres.Clear();
                 var llistaResult = result.ToList();
                 DesconnexioDataContext();
                 foreach (var peli in llistaResult)
@@ -1490,7 +1465,7 @@ namespace WCFVideoClub
             }
         }
 
-        ////ObtenirLlistaGeneresNOPellicula
+        //ObtenirLlistaGeneresNOPellicula
         public List<GENERE> ObtenirLlistaGeneresNOPellicula(int IdPellicula)
         {
             try
@@ -1505,7 +1480,6 @@ namespace WCFVideoClub
                                       select new { genere_pellicula.ID_GENERE };
 
                 List<GENERE> llistaGeneres = new List<GENERE>();
-                llistaGeneres.Clear();
                 bool trobat;
                 foreach (var gen in generesActius)
                 {
@@ -1545,7 +1519,7 @@ namespace WCFVideoClub
             try
             {
                 ConnexioDataContext();
-                PARAMETRES_APLICACIO parametres_aplicacio = db.PARAMETRES_APLICACIO.Select(p => p).FirstOrDefault();                
+                PARAMETRES_APLICACIO parametres_aplicacio = db.PARAMETRES_APLICACIO.FirstOrDefault();                
                 if (parametres_aplicacio != null)
                 {
                     parametres_aplicacio.RAO_SOCIAL = NewParametres.RAO_SOCIAL;
@@ -1597,9 +1571,7 @@ namespace WCFVideoClub
                 ConnexioDataContext();
                 pelicula = db.PELLICULA.Where(p => p.ID_PELLICULA == IdPellicula).FirstOrDefault();
                 DesconnexioDataContext();
-                if (pelicula != null)
-                    return pelicula;
-                else return null;
+                return pelicula;
             }
             catch (NullReferenceException)
             {
@@ -1879,12 +1851,8 @@ namespace WCFVideoClub
         {
             try
             {
-                List<VISTA_LLOGUERS_FORA_TERMINI_DEVOLUCIO> llistat = new List<VISTA_LLOGUERS_FORA_TERMINI_DEVOLUCIO>();
-                llistat.Clear();
-
                 ConnexioDataContext();
-                List<VISTA_LLOGUERS_FORA_TERMINI_DEVOLUCIO> llistatLloguers = db.VISTA_LLOGUERS_FORA_TERMINI_DEVOLUCIO.Select(vista_lloguers_fora_termini_devolucio => vista_lloguers_fora_termini_devolucio).ToList();
-                llistat = llistatLloguers;
+                List<VISTA_LLOGUERS_FORA_TERMINI_DEVOLUCIO> llistat = db.VISTA_LLOGUERS_FORA_TERMINI_DEVOLUCIO.ToList();
                 DesconnexioDataContext();
                 return llistat;
             }
@@ -1907,12 +1875,8 @@ namespace WCFVideoClub
         {
             try
             {
-                List<VISTA_RENDIMENT_ECONOMIC_ARTICLES> llistat = new List<VISTA_RENDIMENT_ECONOMIC_ARTICLES>();
-                llistat.Clear();
-
                 ConnexioDataContext();
-                List<VISTA_RENDIMENT_ECONOMIC_ARTICLES> llistatRendiments = db.VISTA_RENDIMENT_ECONOMIC_ARTICLES.Select(vista_rendiment_economic_articles => vista_rendiment_economic_articles).ToList();
-                llistat = llistatRendiments;
+                List<VISTA_RENDIMENT_ECONOMIC_ARTICLES> llistat = db.VISTA_RENDIMENT_ECONOMIC_ARTICLES.ToList();
                 DesconnexioDataContext();
                 return llistat;
             }
@@ -1935,12 +1899,8 @@ namespace WCFVideoClub
         {
             try
             {
-                List<VISTA_NOVETATS> llistat = new List<VISTA_NOVETATS>();
-                llistat.Clear();
-
                 ConnexioDataContext();
-                List<VISTA_NOVETATS> llistatNovetats = db.VISTA_NOVETATS.Select(novetats => novetats).ToList();
-                llistat = llistatNovetats;
+                List<VISTA_NOVETATS> llistat = db.VISTA_NOVETATS.ToList();
                 DesconnexioDataContext();
                 return llistat;
             }
@@ -2062,8 +2022,7 @@ namespace WCFVideoClub
             try
             {
                 ConnexioDataContext();
-                TMP_COPIES newCopiaPelicula = copia;
-                db.TMP_COPIES.InsertOnSubmit(newCopiaPelicula);
+                db.TMP_COPIES.InsertOnSubmit(copia);
                 db.SubmitChanges();
                 DesconnexioDataContext();
             }
