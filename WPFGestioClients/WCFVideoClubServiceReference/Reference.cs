@@ -1,885 +1,492 @@
-namespace WPFGestioClients.WCFVideoClubServiceReference {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="LLOGUER", Namespace="http://schemas.datacontract.org/2004/07/DATAVideoClub")]
-    [System.SerializableAttribute()]
-    public class LLOGUER : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime dATA_LLOGUERField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private DEVOLUCIO dEVOLUCIOField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<int> iD_DEVOLUCIOField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int iD_LLOGUERField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int iD_UNITATField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int iD_USUARIField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private UNITAT_PELLICULA uNITAT_PELLICULAField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private USUARI uSUARIField;
-        
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime DATA_LLOGUER {
-            get {
-                return this.dATA_LLOGUERField;
-            }
-            set {
-                if (!this.dATA_LLOGUERField.Equals(value)) {
-                    this.dATA_LLOGUERField = value;
-                    this.RaisePropertyChanged("DATA_LLOGUER");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public DEVOLUCIO DEVOLUCIO {
-            get {
-                return this.dEVOLUCIOField;
-            }
-            set {
-                if (!object.ReferenceEquals(this.dEVOLUCIOField, value)) {
-                    this.dEVOLUCIOField = value;
-                    this.RaisePropertyChanged("DEVOLUCIO");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> ID_DEVOLUCIO {
-            get {
-                return this.iD_DEVOLUCIOField;
-            }
-            set {
-                if (!this.iD_DEVOLUCIOField.Equals(value)) {
-                    this.iD_DEVOLUCIOField = value;
-                    this.RaisePropertyChanged("ID_DEVOLUCIO");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID_LLOGUER {
-            get {
-                return this.iD_LLOGUERField;
-            }
-            set {
-                if (!this.iD_LLOGUERField.Equals(value)) {
-                    this.iD_LLOGUERField = value;
-                    this.RaisePropertyChanged("ID_LLOGUER");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID_UNITAT {
-            get {
-                return this.iD_UNITATField;
-            }
-            set {
-                if (!this.iD_UNITATField.Equals(value)) {
-                    this.iD_UNITATField = value;
-                    this.RaisePropertyChanged("ID_UNITAT");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID_USUARI {
-            get {
-                return this.iD_USUARIField;
-            }
-            set {
-                if (!this.iD_USUARIField.Equals(value)) {
-                    this.iD_USUARIField = value;
-                    this.RaisePropertyChanged("ID_USUARI");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public UNITAT_PELLICULA UNITAT_PELLICULA {
-            get {
-                return this.uNITAT_PELLICULAField;
-            }
-            set {
-                if (!object.ReferenceEquals(this.uNITAT_PELLICULAField, value)) {
-                    this.uNITAT_PELLICULAField = value;
-                    this.RaisePropertyChanged("UNITAT_PELLICULA");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public USUARI USUARI {
-            get {
-                return this.uSUARIField;
-            }
-            set {
-                if (!object.ReferenceEquals(this.uSUARIField, value)) {
-                    this.uSUARIField = value;
-                    this.RaisePropertyChanged("USUARI");
-                }
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="UNITAT_PELLICULA", Namespace="http://schemas.datacontract.org/2004/07/DATAVideoClub")]
-    [System.SerializableAttribute()]
-    public class UNITAT_PELLICULA : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int aCTIVAField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime dATA_ALTAField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<System.DateTime> dATA_BAIXAField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private char eSTATField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private FORMAT_UNITAT_PELLICULA[] fORMAT_UNITAT_PELLICULAField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int iD_PELLICULAField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int iD_UNITATField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int lLOGUERField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private LLOGUER[] lLOGUER1Field;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PELLICULA pELLICULAField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<double> pREU_VENDAField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private RESERVA[] rESERVAField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int vENDAField;
+//------------------------------------------------------------------------------
+// <auto-generated>
+//     This code was generated by a tool.
+//     Runtime Version:4.0.30319.17929
+//
+//     Changes to this file may cause incorrect behavior and will be lost if
+//     the code is regenerated.
+// </auto-generated>
+//------------------------------------------------------------------------------
 
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private VENDA[] vENDA1Field;
-        
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int ACTIVA {
-            get {
-                return this.aCTIVAField;
-            }
-            set {
-                if (!this.aCTIVAField.Equals(value)) {
-                    this.aCTIVAField = value;
-                    this.RaisePropertyChanged("ACTIVA");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime DATA_ALTA {
-            get {
-                return this.dATA_ALTAField;
-            }
-            set {
-                if (!this.dATA_ALTAField.Equals(value)) {
-                    this.dATA_ALTAField = value;
-                    this.RaisePropertyChanged("DATA_ALTA");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> DATA_BAIXA {
-            get {
-                return this.dATA_BAIXAField;
-            }
-            set {
-                if (!this.dATA_BAIXAField.Equals(value)) {
-                    this.dATA_BAIXAField = value;
-                    this.RaisePropertyChanged("DATA_BAIXA");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public char ESTAT {
-            get {
-                return this.eSTATField;
-            }
-            set {
-                if (!this.eSTATField.Equals(value)) {
-                    this.eSTATField = value;
-                    this.RaisePropertyChanged("ESTAT");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public FORMAT_UNITAT_PELLICULA[] FORMAT_UNITAT_PELLICULA {
-            get {
-                return this.fORMAT_UNITAT_PELLICULAField;
-            }
-            set {
-                if (!object.ReferenceEquals(this.fORMAT_UNITAT_PELLICULAField, value)) {
-                    this.fORMAT_UNITAT_PELLICULAField = value;
-                    this.RaisePropertyChanged("FORMAT_UNITAT_PELLICULA");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID_PELLICULA {
-            get {
-                return this.iD_PELLICULAField;
-            }
-            set {
-                if (!this.iD_PELLICULAField.Equals(value)) {
-                    this.iD_PELLICULAField = value;
-                    this.RaisePropertyChanged("ID_PELLICULA");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID_UNITAT {
-            get {
-                return this.iD_UNITATField;
-            }
-            set {
-                if (!this.iD_UNITATField.Equals(value)) {
-                    this.iD_UNITATField = value;
-                    this.RaisePropertyChanged("ID_UNITAT");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int LLOGUER {
-            get {
-                return this.lLOGUERField;
-            }
-            set {
-                if (!this.lLOGUERField.Equals(value)) {
-                    this.lLOGUERField = value;
-                    this.RaisePropertyChanged("LLOGUER");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public LLOGUER[] LLOGUER1 {
-            get {
-                return this.lLOGUER1Field;
-            }
-            set {
-                if (!object.ReferenceEquals(this.lLOGUER1Field, value)) {
-                    this.lLOGUER1Field = value;
-                    this.RaisePropertyChanged("LLOGUER1");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public PELLICULA PELLICULA {
-            get {
-                return this.pELLICULAField;
-            }
-            set {
-                if (!object.ReferenceEquals(this.pELLICULAField, value)) {
-                    this.pELLICULAField = value;
-                    this.RaisePropertyChanged("PELLICULA");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<double> PREU_VENDA {
-            get {
-                return this.pREU_VENDAField;
-            }
-            set {
-                if (!this.pREU_VENDAField.Equals(value)) {
-                    this.pREU_VENDAField = value;
-                    this.RaisePropertyChanged("PREU_VENDA");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public RESERVA[] RESERVA {
-            get {
-                return this.rESERVAField;
-            }
-            set {
-                if (!object.ReferenceEquals(this.rESERVAField, value)) {
-                    this.rESERVAField = value;
-                    this.RaisePropertyChanged("RESERVA");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int VENDA {
-            get {
-                return this.vENDAField;
-            }
-            set {
-                if (!this.vENDAField.Equals(value)) {
-                    this.vENDAField = value;
-                    this.RaisePropertyChanged("VENDA");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public VENDA[] VENDA1 {
-            get {
-                return this.vENDA1Field;
-            }
-            set {
-                if (!object.ReferenceEquals(this.vENDA1Field, value)) {
-                    this.vENDA1Field = value;
-                    this.RaisePropertyChanged("VENDA1");
-                }
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
+namespace WPFGestioClients.WCFVideoClubServiceReference {
+    using System;
+    
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="PELLICULA", Namespace="http://schemas.datacontract.org/2004/07/DATAVideoClub")]
-    [System.SerializableAttribute()]
-    public class PELLICULA : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class Service1Client : System.ServiceModel.ClientBase<WPFGestioClients.WCFVideoClubServiceReference.IService1>, WPFGestioClients.WCFVideoClubServiceReference.IService1 {
         
-        [System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int aCTIVAField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<int> aNYField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string aRGUMENTField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string cARATULA_FRONTALField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string cARATULA_POSTERIORField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime dATA_ALTAField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<System.DateTime> dATA_BAIXAField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<System.DateTime> dATA_ESTRENAField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string dIRECTORField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<int> duRACIOField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private GENERE_PELLICULA[] gENERE_PELLICULAField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int iD_PELLICULAField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string pAISField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string qUALIFICACIOField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string rEPARTIMENTField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string tITOLField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private UNITAT_PELLICULA[] uNITAT_PELLICULAField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string vISIONAT_PREVIField;
-        
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
+        public Service1Client() {
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int ACTIVA {
-            get {
-                return this.aCTIVAField;
-            }
-            set {
-                if (!this.aCTIVAField.Equals(value)) {
-                    this.aCTIVAField = value;
-                    this.RaisePropertyChanged("ACTIVA");
-                }
-            }
+        public Service1Client(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> ANY {
-            get {
-                return this.aNYField;
-            }
-            set {
-                if (!this.aNYField.Equals(value)) {
-                    this.aNYField = value;
-                    this.RaisePropertyChanged("ANY");
-                }
-            }
+        public Service1Client(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ARGUMENT {
-            get {
-                return this.aRGUMENTField;
-            }
-            set {
-                if (!object.ReferenceEquals(this.aRGUMENTField, value)) {
-                    this.aRGUMENTField = value;
-                    this.RaisePropertyChanged("ARGUMENT");
-                }
-            }
+        public Service1Client(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string CARATULA_FRONTAL {
-            get {
-                return this.cARATULA_FRONTALField;
-            }
-            set {
-                if (!object.ReferenceEquals(this.cARATULA_FRONTALField, value)) {
-                    this.cARATULA_FRONTALField = value;
-                    this.RaisePropertyChanged("CARATULA_FRONTAL");
-                }
-            }
+        public Service1Client(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string CARATULA_POSTERIOR {
-            get {
-                return this.cARATULA_POSTERIORField;
-            }
-            set {
-                if (!object.ReferenceEquals(this.cARATULA_POSTERIORField, value)) {
-                    this.cARATULA_POSTERIORField = value;
-                    this.RaisePropertyChanged("CARATULA_POSTERIOR");
-                }
-            }
+        public bool ExisteixPellicula(string TitolPellicula) {
+            return base.Channel.ExisteixPellicula(TitolPellicula);
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime DATA_ALTA {
-            get {
-                return this.dATA_ALTAField;
-            }
-            set {
-                if (!this.dATA_ALTAField.Equals(value)) {
-                    this.dATA_ALTAField = value;
-                    this.RaisePropertyChanged("DATA_ALTA");
-                }
-            }
+        public WPFGestioClients.WCFVideoClubServiceReference.GENERE[] ObtenirLlistaGeneresPellicula(int IdPellicula) {
+            return base.Channel.ObtenirLlistaGeneresPellicula(IdPellicula);
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> DATA_BAIXA {
-            get {
-                return this.dATA_BAIXAField;
-            }
-            set {
-                if (!this.dATA_BAIXAField.Equals(value)) {
-                    this.dATA_BAIXAField = value;
-                    this.RaisePropertyChanged("DATA_BAIXA");
-                }
-            }
+        public WPFGestioClients.WCFVideoClubServiceReference.GENERE[] ObtenirLlistaGeneresNOPellicula(int IdPellicula) {
+            return base.Channel.ObtenirLlistaGeneresNOPellicula(IdPellicula);
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> DATA_ESTRENA {
-            get {
-                return this.dATA_ESTRENAField;
-            }
-            set {
-                if (!this.dATA_ESTRENAField.Equals(value)) {
-                    this.dATA_ESTRENAField = value;
-                    this.RaisePropertyChanged("DATA_ESTRENA");
-                }
-            }
+        public int ObtenirFormatUnitat(int IdUnitat) {
+            return base.Channel.ObtenirFormatUnitat(IdUnitat);
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string DIRECTOR {
-            get {
-                return this.dIRECTORField;
-            }
-            set {
-                if (!object.ReferenceEquals(this.dIRECTORField, value)) {
-                    this.dIRECTORField = value;
-                    this.RaisePropertyChanged("DIRECTOR");
-                }
-            }
+        public int ExisteixFormat(string DescripcioFormat) {
+            return base.Channel.ExisteixFormat(DescripcioFormat);
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> DURACIO {
-            get {
-                return this.duRACIOField;
-            }
-            set {
-                if (!this.duRACIOField.Equals(value)) {
-                    this.duRACIOField = value;
-                    this.RaisePropertyChanged("DURACIO");
-                }
-            }
+        public int AltaFormat(string NewFormat) {
+            return base.Channel.AltaFormat(NewFormat);
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public GENERE_PELLICULA[] GENERE_PELLICULA {
-            get {
-                return this.gENERE_PELLICULAField;
-            }
-            set {
-                if (!object.ReferenceEquals(this.gENERE_PELLICULAField, value)) {
-                    this.gENERE_PELLICULAField = value;
-                    this.RaisePropertyChanged("GENERE_PELLICULA");
-                }
-            }
+        public void BaixaFormat(int IdFormat) {
+            base.Channel.BaixaFormat(IdFormat);
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID_PELLICULA {
-            get {
-                return this.iD_PELLICULAField;
-            }
-            set {
-                if (!this.iD_PELLICULAField.Equals(value)) {
-                    this.iD_PELLICULAField = value;
-                    this.RaisePropertyChanged("ID_PELLICULA");
-                }
-            }
+        public int ActivarFormat(int IdFormat) {
+            return base.Channel.ActivarFormat(IdFormat);
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string PAIS {
-            get {
-                return this.pAISField;
-            }
-            set {
-                if (!object.ReferenceEquals(this.pAISField, value)) {
-                    this.pAISField = value;
-                    this.RaisePropertyChanged("PAIS");
-                }
-            }
+        public int ExisteixGenere(string DescripcioGenere) {
+            return base.Channel.ExisteixGenere(DescripcioGenere);
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string QUALIFICACIO {
-            get {
-                return this.qUALIFICACIOField;
-            }
-            set {
-                if (!object.ReferenceEquals(this.qUALIFICACIOField, value)) {
-                    this.qUALIFICACIOField = value;
-                    this.RaisePropertyChanged("QUALIFICACIO");
-                }
-            }
+        public int AltaGenere(string NewGenere) {
+            return base.Channel.AltaGenere(NewGenere);
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string REPARTIMENT {
-            get {
-                return this.rEPARTIMENTField;
-            }
-            set {
-                if (!object.ReferenceEquals(this.rEPARTIMENTField, value)) {
-                    this.rEPARTIMENTField = value;
-                    this.RaisePropertyChanged("REPARTIMENT");
-                }
-            }
+        public void BaixaGenere(int IdGenere) {
+            base.Channel.BaixaGenere(IdGenere);
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string TITOL {
-            get {
-                return this.tITOLField;
-            }
-            set {
-                if (!object.ReferenceEquals(this.tITOLField, value)) {
-                    this.tITOLField = value;
-                    this.RaisePropertyChanged("TITOL");
-                }
-            }
+        public int ActivarGenere(int IdGenere) {
+            return base.Channel.ActivarGenere(IdGenere);
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public UNITAT_PELLICULA[] UNITAT_PELLICULA {
-            get {
-                return this.uNITAT_PELLICULAField;
-            }
-            set {
-                if (!object.ReferenceEquals(this.uNITAT_PELLICULAField, value)) {
-                    this.uNITAT_PELLICULAField = value;
-                    this.RaisePropertyChanged("UNITAT_PELLICULA");
-                }
-            }
+        public WPFGestioClients.WCFVideoClubServiceReference.VISTA_LLOGUERS_FORA_TERMINI_DEVOLUCIO[] ObtenirLlistaLloguersForaTerminiDevolucio() {
+            return base.Channel.ObtenirLlistaLloguersForaTerminiDevolucio();
+        }
+
+        public WPFGestioClients.WCFVideoClubServiceReference.VISTA_RENDIMENT_ECONOMIC_ARTICLES[] ObtenirLlistaRendimentEconomicArticles() {
+            return base.Channel.ObtenirLlistaRendimentEconomicArticles();
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string VISIONAT_PREVI {
-            get {
-                return this.vISIONAT_PREVIField;
-            }
-            set {
-                if (!object.ReferenceEquals(this.vISIONAT_PREVIField, value)) {
-                    this.vISIONAT_PREVIField = value;
-                    this.RaisePropertyChanged("VISIONAT_PREVI");
-                }
-            }
+        public WPFGestioClients.WCFVideoClubServiceReference.VISTA_NOVETATS[] ObtenirLlistaNovetats() {
+            return base.Channel.ObtenirLlistaNovetats();
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        public void GuardarTemporalCopiesPellicula(int IdPellicula) {
+            base.Channel.GuardarTemporalCopiesPellicula(IdPellicula);
+        }
         
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
+        public void BuidarTemporalCopiesPellicula() {
+            base.Channel.BuidarTemporalCopiesPellicula();
+        }
+        
+        public WPFGestioClients.WCFVideoClubServiceReference.TMP_COPIES[] ObtenirLlistatTemporalCopiesPellicula(bool TotesCopies) {
+            return base.Channel.ObtenirLlistatTemporalCopiesPellicula(TotesCopies);
+        }
+        
+        public void AfegirCopiaPelliculaATemporal(WPFGestioClients.WCFVideoClubServiceReference.TMP_COPIES copia) {
+            base.Channel.AfegirCopiaPelliculaATemporal(copia);
+        }
+        
+        public void EsborrarCopiaPelliculaTemporal(int IdTemporal) {
+            base.Channel.EsborrarCopiaPelliculaTemporal(IdTemporal);
+        }
+        
+        public void ModificarCopiaPelliculaTemporal(int IdTemporal, WPFGestioClients.WCFVideoClubServiceReference.TMP_COPIES copia) {
+            base.Channel.ModificarCopiaPelliculaTemporal(IdTemporal, copia);
+        }
+        
+        public string ObtenirEstatCopiaPellicula(int IdCopia) {
+            return base.Channel.ObtenirEstatCopiaPellicula(IdCopia);
+        }
+        
+        public int AccesUsuari(string nomUsuari, int password) {
+            return base.Channel.AccesUsuari(nomUsuari, password);
+        }
+        
+        public string ObtenirNomUsuari(int idUsuari) {
+            return base.Channel.ObtenirNomUsuari(idUsuari);
+        }
+        
+        public WPFGestioClients.WCFVideoClubServiceReference.GENERE[] ObtenirGeneres(int Filtre) {
+            return base.Channel.ObtenirGeneres(Filtre);
+        }
+        
+        public string ObtenirGenere(int idGenere) {
+            return base.Channel.ObtenirGenere(idGenere);
+        }
+        
+        public string ObtenirGeneresPellicula(int idPellicula) {
+            return base.Channel.ObtenirGeneresPellicula(idPellicula);
+        }
+        
+        public WPFGestioClients.WCFVideoClubServiceReference.FORMAT[] ObtenirFormats(int Filtre) {
+            return base.Channel.ObtenirFormats(Filtre);
+        }
+        
+        public string ObtenirFormat(int idFormat) {
+            return base.Channel.ObtenirFormat(idFormat);
+        }
+        
+        public WPFGestioClients.WCFVideoClubServiceReference.PELLICULA[] ObtenirPelliculesLloguer(int idFormat, int idGenere) {
+            return base.Channel.ObtenirPelliculesLloguer(idFormat, idGenere);
+        }
+        
+        public WPFGestioClients.WCFVideoClubServiceReference.PELLICULA[] ObtenirPelliculesVenda(int idFormat, int idGenere) {
+            return base.Channel.ObtenirPelliculesVenda(idFormat, idGenere);
+        }
+        
+        public string ObtenirEstatPellicula(int idPellicula, int idFormat) {
+            return base.Channel.ObtenirEstatPellicula(idPellicula, idFormat);
+        }
+        
+        public int ObtenirCopiaDisponiblePellicula(int idPellicula, int idFormat) {
+            return base.Channel.ObtenirCopiaDisponiblePellicula(idPellicula, idFormat);
+        }
+        
+        public WPFGestioClients.WCFVideoClubServiceReference.USUARI[] ObtenirUsuaris(int Filtre) {
+            return base.Channel.ObtenirUsuaris(Filtre);
+        }
+        
+        public double ObtenirPreuArticle(int IdPellicula) {
+            return base.Channel.ObtenirPreuArticle(IdPellicula);
+        }
+        
+        public bool RealitzarReserva(int IdUsuari, int IdUnitatArticle, int TipusReserva) {
+            return base.Channel.RealitzarReserva(IdUsuari, IdUnitatArticle, TipusReserva);
+        }
+        
+        public WPFGestioClients.WCFVideoClubServiceReference.VISTA_RESERVES_ACTIVES[] ObtenirLlistatReserves(int IdUsuari) {
+            return base.Channel.ObtenirLlistatReserves(IdUsuari);
+        }
+        
+        public WPFGestioClients.WCFVideoClubServiceReference.VISTA_LLOGUERS_ACTIUS[] ObtenirLlistatLloguers(int IdUsuari) {
+            return base.Channel.ObtenirLlistatLloguers(IdUsuari);
+        }
+        
+        public WPFGestioClients.WCFVideoClubServiceReference.USUARI BuscarUsuari(string DNI) {
+            return base.Channel.BuscarUsuari(DNI);
+        }
+        
+        public bool AcceptarReserva(int IdReserva) {
+            return base.Channel.AcceptarReserva(IdReserva);
+        }
+        
+        public bool CancelarReserva(int IdReserva) {
+            return base.Channel.CancelarReserva(IdReserva);
+        }
+        
+        public bool TornarArticleLlogat(int IdLloguer, double PreuLloguer) {
+            return base.Channel.TornarArticleLlogat(IdLloguer, PreuLloguer);
+        }
+        
+        public double CalculaPreuLloguer(System.DateTime dataLloguer, System.DateTime dataDevolucio) {
+            return base.Channel.CalculaPreuLloguer(dataLloguer, dataDevolucio);
+        }
+        
+        public WPFGestioClients.WCFVideoClubServiceReference.PARAMETRES_APLICACIO ObtenirParametresAplicacio() {
+            return base.Channel.ObtenirParametresAplicacio();
+        }
+        
+        public WPFGestioClients.WCFVideoClubServiceReference.USUARI ObtenirUsuariAdministrador() {
+            return base.Channel.ObtenirUsuariAdministrador();
+        }
+        
+        public void CanviaContrasenyaAdministrador(int novaContrasenya) {
+            base.Channel.CanviaContrasenyaAdministrador(novaContrasenya);
+        }
+        
+        public WPFGestioClients.WCFVideoClubServiceReference.VISTA_ARTICLES_ACTIUS[] ObtenirLlistatTotsArticles() {
+            return base.Channel.ObtenirLlistatTotsArticles();
+        }
+
+        public WPFGestioClients.WCFVideoClubServiceReference.VISTA_ARTICLES_ACTIUS_LLOGUER[] ObtenirLlistatArticlesLloguer() {
+            return base.Channel.ObtenirLlistatArticlesLloguer();
+        }
+
+        public WPFGestioClients.WCFVideoClubServiceReference.VISTA_ARTICLES_ACTIUS_VENDA[] ObtenirLlistatArticlesVenda() {
+            return base.Channel.ObtenirLlistatArticlesVenda();
+        }
+        
+        public bool ExisteixUsuari(string dni) {
+            return base.Channel.ExisteixUsuari(dni);
+        }
+        
+        public void AltaUsuari(WPFGestioClients.WCFVideoClubServiceReference.USUARI NewUsuari) {
+            base.Channel.AltaUsuari(NewUsuari);
+        }
+        
+        public void BaixaUsuari(int IdUsuari) {
+            base.Channel.BaixaUsuari(IdUsuari);
+        }
+        
+        public void ModificarUsuari(WPFGestioClients.WCFVideoClubServiceReference.USUARI NewUsuari) {
+            base.Channel.ModificarUsuari(NewUsuari);
+        }
+        
+        public int AltaPellicula(WPFGestioClients.WCFVideoClubServiceReference.PELLICULA NewPellicula, WPFGestioClients.WCFVideoClubServiceReference.GENERE[] LlistaGeneres) {
+            return base.Channel.AltaPellicula(NewPellicula, LlistaGeneres);
+        }
+        
+        public void BaixaPellicula(int IdPellicula) {
+            base.Channel.BaixaPellicula(IdPellicula);
+        }
+        
+        public WPFGestioClients.WCFVideoClubServiceReference.UNITAT_PELLICULA[] ObtenirLlistatCopiesPellicula(int IdPellicula) {
+            return base.Channel.ObtenirLlistatCopiesPellicula(IdPellicula);
+        }
+        
+        public void ModificarCopiaPellicula(WPFGestioClients.WCFVideoClubServiceReference.UNITAT_PELLICULA NewCopiaPellicula, int IdFormat) {
+            base.Channel.ModificarCopiaPellicula(NewCopiaPellicula, IdFormat);
+        }
+        
+        public int AltaCopiaPellicula(WPFGestioClients.WCFVideoClubServiceReference.UNITAT_PELLICULA NewCopiaPellicula, int IdPellicula, int IdFormat) {
+            return base.Channel.AltaCopiaPellicula(NewCopiaPellicula, IdPellicula, IdFormat);
+        }
+        
+        public void BaixaCopiaPellicula(int IdCopiaPellicula) {
+            base.Channel.BaixaCopiaPellicula(IdCopiaPellicula);
+        }
+        
+        public void ModificarPellicula(WPFGestioClients.WCFVideoClubServiceReference.PELLICULA NewPellicula) {
+            base.Channel.ModificarPellicula(NewPellicula);
+        }
+        
+        public void EsborrarGeneresPellicula(int IdPellicula) {
+            base.Channel.EsborrarGeneresPellicula(IdPellicula);
+        }
+        
+        public void AfegirGenerePellicula(int IdPellicula, int IdGenere) {
+            base.Channel.AfegirGenerePellicula(IdPellicula, IdGenere);
+        }
+        
+        public void GuardarConfiguracio(WPFGestioClients.WCFVideoClubServiceReference.PARAMETRES_APLICACIO NewParametres) {
+            base.Channel.GuardarConfiguracio(NewParametres);
+        }
+        
+        public WPFGestioClients.WCFVideoClubServiceReference.PELLICULA ObtenirPellicula(int IdPellicula) {
+            return base.Channel.ObtenirPellicula(IdPellicula);
         }
     }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="RESERVA", Namespace="http://schemas.datacontract.org/2004/07/DATAVideoClub")]
-    [System.SerializableAttribute()]
-    public class RESERVA : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+}
+
+namespace WPFGestioClients.WCFVideoClubServiceReference {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="WCFVideoClubServiceReference.IService1")]
+    public interface IService1 {
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ExisteixPellicula", ReplyAction="http://tempuri.org/IService1/ExisteixPelliculaResponse")]
+        bool ExisteixPellicula(string TitolPellicula);
         
-        [System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirLlistaGeneresPellicula", ReplyAction="http://tempuri.org/IService1/ObtenirLlistaGeneresPelliculaResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.GENERE[] ObtenirLlistaGeneresPellicula(int IdPellicula);
         
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int aCTIVAField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirLlistaGeneresNOPellicula", ReplyAction="http://tempuri.org/IService1/ObtenirLlistaGeneresNOPelliculaResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.GENERE[] ObtenirLlistaGeneresNOPellicula(int IdPellicula);
         
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime dATA_RESERVAField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirFormatUnitat", ReplyAction="http://tempuri.org/IService1/ObtenirFormatUnitatResponse")]
+        int ObtenirFormatUnitat(int IdUnitat);
         
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int iD_RESERVAField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ExisteixFormat", ReplyAction="http://tempuri.org/IService1/ExisteixFormatResponse")]
+        int ExisteixFormat(string DescripcioFormat);
         
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int iD_UNITATField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/AltaFormat", ReplyAction="http://tempuri.org/IService1/AltaFormatResponse")]
+        int AltaFormat(string NewFormat);
         
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int iD_USUARIField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/BaixaFormat", ReplyAction="http://tempuri.org/IService1/BaixaFormatResponse")]
+        void BaixaFormat(int IdFormat);
         
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int tIPUS_RESERVAField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ActivarFormat", ReplyAction="http://tempuri.org/IService1/ActivarFormatResponse")]
+        int ActivarFormat(int IdFormat);
         
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private UNITAT_PELLICULA uNITAT_PELLICULAField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ExisteixGenere", ReplyAction="http://tempuri.org/IService1/ExisteixGenereResponse")]
+        int ExisteixGenere(string DescripcioGenere);
         
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private USUARI uSUARIField;
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/AltaGenere", ReplyAction="http://tempuri.org/IService1/AltaGenereResponse")]
+        int AltaGenere(string NewGenere);
         
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/BaixaGenere", ReplyAction="http://tempuri.org/IService1/BaixaGenereResponse")]
+        void BaixaGenere(int IdGenere);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int ACTIVA {
-            get {
-                return this.aCTIVAField;
-            }
-            set {
-                if (!this.aCTIVAField.Equals(value)) {
-                    this.aCTIVAField = value;
-                    this.RaisePropertyChanged("ACTIVA");
-                }
-            }
-        }
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ActivarGenere", ReplyAction="http://tempuri.org/IService1/ActivarGenereResponse")]
+        int ActivarGenere(int IdGenere);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime DATA_RESERVA {
-            get {
-                return this.dATA_RESERVAField;
-            }
-            set {
-                if (!this.dATA_RESERVAField.Equals(value)) {
-                    this.dATA_RESERVAField = value;
-                    this.RaisePropertyChanged("DATA_RESERVA");
-                }
-            }
-        }
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirLlistaLloguersForaTerminiDevolucio", ReplyAction="http://tempuri.org/IService1/ObtenirLlistaLloguersForaTerminiDevolucioResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.VISTA_LLOGUERS_FORA_TERMINI_DEVOLUCIO[] ObtenirLlistaLloguersForaTerminiDevolucio();
+
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirLlistaRendimentEconomicArticles", ReplyAction="http://tempuri.org/IService1/ObtenirLlistaRendimentEconomicArticlesResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.VISTA_RENDIMENT_ECONOMIC_ARTICLES[] ObtenirLlistaRendimentEconomicArticles();
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID_RESERVA {
-            get {
-                return this.iD_RESERVAField;
-            }
-            set {
-                if (!this.iD_RESERVAField.Equals(value)) {
-                    this.iD_RESERVAField = value;
-                    this.RaisePropertyChanged("ID_RESERVA");
-                }
-            }
-        }
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirLlistaNovetats", ReplyAction="http://tempuri.org/IService1/ObtenirLlistaNovetatsResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.VISTA_NOVETATS[] ObtenirLlistaNovetats();
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID_UNITAT {
-            get {
-                return this.iD_UNITATField;
-            }
-            set {
-                if (!this.iD_UNITATField.Equals(value)) {
-                    this.iD_UNITATField = value;
-                    this.RaisePropertyChanged("ID_UNITAT");
-                }
-            }
-        }
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GuardarTemporalCopiesPellicula", ReplyAction="http://tempuri.org/IService1/GuardarTemporalCopiesPelliculaResponse")]
+        void GuardarTemporalCopiesPellicula(int IdPellicula);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int ID_USUARI {
-            get {
-                return this.iD_USUARIField;
-            }
-            set {
-                if (!this.iD_USUARIField.Equals(value)) {
-                    this.iD_USUARIField = value;
-                    this.RaisePropertyChanged("ID_USUARI");
-                }
-            }
-        }
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/BuidarTemporalCopiesPellicula", ReplyAction="http://tempuri.org/IService1/BuidarTemporalCopiesPelliculaResponse")]
+        void BuidarTemporalCopiesPellicula();
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int TIPUS_RESERVA {
-            get {
-                return this.tIPUS_RESERVAField;
-            }
-            set {
-                if (!this.tIPUS_RESERVAField.Equals(value)) {
-                    this.tIPUS_RESERVAField = value;
-                    this.RaisePropertyChanged("TIPUS_RESERVA");
-                }
-            }
-        }
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirLlistatTemporalCopiesPellicula", ReplyAction="http://tempuri.org/IService1/ObtenirLlistatTemporalCopiesPelliculaResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.TMP_COPIES[] ObtenirLlistatTemporalCopiesPellicula(bool TotesCopies);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public UNITAT_PELLICULA UNITAT_PELLICULA {
-            get {
-                return this.uNITAT_PELLICULAField;
-            }
-            set {
-                if (!object.ReferenceEquals(this.uNITAT_PELLICULAField, value)) {
-                    this.uNITAT_PELLICULAField = value;
-                    this.RaisePropertyChanged("UNITAT_PELLICULA");
-                }
-            }
-        }
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/AfegirCopiaPelliculaATemporal", ReplyAction="http://tempuri.org/IService1/AfegirCopiaPelliculaATemporalResponse")]
+        void AfegirCopiaPelliculaATemporal(WPFGestioClients.WCFVideoClubServiceReference.TMP_COPIES copia);
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public USUARI USUARI {
-            get {
-                return this.uSUARIField;
-            }
-            set {
-                if (!object.ReferenceEquals(this.uSUARIField, value)) {
-                    this.uSUARIField = value;
-                    this.RaisePropertyChanged("USUARI");
-                }
-            }
-        }
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/EsborrarCopiaPelliculaTemporal", ReplyAction="http://tempuri.org/IService1/EsborrarCopiaPelliculaTemporalResponse")]
+        void EsborrarCopiaPelliculaTemporal(int IdTemporal);
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ModificarCopiaPelliculaTemporal", ReplyAction="http://tempuri.org/IService1/ModificarCopiaPelliculaTemporalResponse")]
+        void ModificarCopiaPelliculaTemporal(int IdTemporal, WPFGestioClients.WCFVideoClubServiceReference.TMP_COPIES copia);
         
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirEstatCopiaPellicula", ReplyAction="http://tempuri.org/IService1/ObtenirEstatCopiaPelliculaResponse")]
+        string ObtenirEstatCopiaPellicula(int IdCopia);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/AccesUsuari", ReplyAction="http://tempuri.org/IService1/AccesUsuariResponse")]
+        int AccesUsuari(string nomUsuari, int password);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirNomUsuari", ReplyAction="http://tempuri.org/IService1/ObtenirNomUsuariResponse")]
+        string ObtenirNomUsuari(int idUsuari);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirGeneres", ReplyAction="http://tempuri.org/IService1/ObtenirGeneresResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.GENERE[] ObtenirGeneres(int Filtre);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirGenere", ReplyAction="http://tempuri.org/IService1/ObtenirGenereResponse")]
+        string ObtenirGenere(int idGenere);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirGeneresPellicula", ReplyAction="http://tempuri.org/IService1/ObtenirGeneresPelliculaResponse")]
+        string ObtenirGeneresPellicula(int idPellicula);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirFormats", ReplyAction="http://tempuri.org/IService1/ObtenirFormatsResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.FORMAT[] ObtenirFormats(int Filtre);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirFormat", ReplyAction="http://tempuri.org/IService1/ObtenirFormatResponse")]
+        string ObtenirFormat(int idFormat);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirPelliculesLloguer", ReplyAction="http://tempuri.org/IService1/ObtenirPelliculesLloguerResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.PELLICULA[] ObtenirPelliculesLloguer(int idFormat, int idGenere);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirPelliculesVenda", ReplyAction="http://tempuri.org/IService1/ObtenirPelliculesVendaResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.PELLICULA[] ObtenirPelliculesVenda(int idFormat, int idGenere);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirEstatPellicula", ReplyAction="http://tempuri.org/IService1/ObtenirEstatPelliculaResponse")]
+        string ObtenirEstatPellicula(int idPellicula, int idFormat);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirCopiaDisponiblePellicula", ReplyAction="http://tempuri.org/IService1/ObtenirCopiaDisponiblePelliculaResponse")]
+        int ObtenirCopiaDisponiblePellicula(int idPellicula, int idFormat);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirUsuaris", ReplyAction="http://tempuri.org/IService1/ObtenirUsuarisResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.USUARI[] ObtenirUsuaris(int Filtre);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirPreuArticle", ReplyAction="http://tempuri.org/IService1/ObtenirPreuArticleResponse")]
+        double ObtenirPreuArticle(int IdPellicula);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/RealitzarReserva", ReplyAction="http://tempuri.org/IService1/RealitzarReservaResponse")]
+        bool RealitzarReserva(int IdUsuari, int IdUnitatArticle, int TipusReserva);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirLlistatReserves", ReplyAction="http://tempuri.org/IService1/ObtenirLlistatReservesResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.VISTA_RESERVES_ACTIVES[] ObtenirLlistatReserves(int IdUsuari);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirLlistatLloguers", ReplyAction="http://tempuri.org/IService1/ObtenirLlistatLloguersResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.VISTA_LLOGUERS_ACTIUS[] ObtenirLlistatLloguers(int IdUsuari);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/BuscarUsuari", ReplyAction="http://tempuri.org/IService1/BuscarUsuariResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.USUARI BuscarUsuari(string DNI);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/AcceptarReserva", ReplyAction="http://tempuri.org/IService1/AcceptarReservaResponse")]
+        bool AcceptarReserva(int IdReserva);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/CancelarReserva", ReplyAction="http://tempuri.org/IService1/CancelarReservaResponse")]
+        bool CancelarReserva(int IdReserva);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/TornarArticleLlogat", ReplyAction="http://tempuri.org/IService1/TornarArticleLlogatResponse")]
+        bool TornarArticleLlogat(int IdLloguer, double PreuLloguer);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/CalculaPreuLloguer", ReplyAction="http://tempuri.org/IService1/CalculaPreuLloguerResponse")]
+        double CalculaPreuLloguer(System.DateTime dataLloguer, System.DateTime dataDevolucio);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirParametresAplicacio", ReplyAction="http://tempuri.org/IService1/ObtenirParametresAplicacioResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.PARAMETRES_APLICACIO ObtenirParametresAplicacio();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirUsuariAdministrador", ReplyAction="http://tempuri.org/IService1/ObtenirUsuariAdministradorResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.USUARI ObtenirUsuariAdministrador();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/CanviaContrasenyaAdministrador", ReplyAction="http://tempuri.org/IService1/CanviaContrasenyaAdministradorResponse")]
+        void CanviaContrasenyaAdministrador(int novaContrasenya);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirLlistatTotsArticles", ReplyAction="http://tempuri.org/IService1/ObtenirLlistatTotsArticlesResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.VISTA_ARTICLES_ACTIUS[] ObtenirLlistatTotsArticles();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirLlistatArticlesLloguer", ReplyAction="http://tempuri.org/IService1/ObtenirLlistatArticlesLloguerResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.VISTA_ARTICLES_ACTIUS_LLOGUER[] ObtenirLlistatArticlesLloguer();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirLlistatArticlesVenda", ReplyAction="http://tempuri.org/IService1/ObtenirLlistatArticlesVendaResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.VISTA_ARTICLES_ACTIUS_VENDA[] ObtenirLlistatArticlesVenda();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ExisteixUsuari", ReplyAction="http://tempuri.org/IService1/ExisteixUsuariResponse")]
+        bool ExisteixUsuari(string dni);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/AltaUsuari", ReplyAction="http://tempuri.org/IService1/AltaUsuariResponse")]
+        void AltaUsuari(WPFGestioClients.WCFVideoClubServiceReference.USUARI NewUsuari);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/BaixaUsuari", ReplyAction="http://tempuri.org/IService1/BaixaUsuariResponse")]
+        void BaixaUsuari(int IdUsuari);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ModificarUsuari", ReplyAction="http://tempuri.org/IService1/ModificarUsuariResponse")]
+        void ModificarUsuari(WPFGestioClients.WCFVideoClubServiceReference.USUARI NewUsuari);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/AltaPellicula", ReplyAction="http://tempuri.org/IService1/AltaPelliculaResponse")]
+        int AltaPellicula(WPFGestioClients.WCFVideoClubServiceReference.PELLICULA NewPellicula, WPFGestioClients.WCFVideoClubServiceReference.GENERE[] LlistaGeneres);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/BaixaPellicula", ReplyAction="http://tempuri.org/IService1/BaixaPelliculaResponse")]
+        void BaixaPellicula(int IdPellicula);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirLlistatCopiesPellicula", ReplyAction="http://tempuri.org/IService1/ObtenirLlistatCopiesPelliculaResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.UNITAT_PELLICULA[] ObtenirLlistatCopiesPellicula(int IdPellicula);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ModificarCopiaPellicula", ReplyAction="http://tempuri.org/IService1/ModificarCopiaPelliculaResponse")]
+        void ModificarCopiaPellicula(WPFGestioClients.WCFVideoClubServiceReference.UNITAT_PELLICULA NewCopiaPellicula, int IdFormat);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/AltaCopiaPellicula", ReplyAction="http://tempuri.org/IService1/AltaCopiaPelliculaResponse")]
+        int AltaCopiaPellicula(WPFGestioClients.WCFVideoClubServiceReference.UNITAT_PELLICULA NewCopiaPellicula, int IdPellicula, int IdFormat);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/BaixaCopiaPellicula", ReplyAction="http://tempuri.org/IService1/BaixaCopiaPelliculaResponse")]
+        void BaixaCopiaPellicula(int IdCopiaPellicula);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ModificarPellicula", ReplyAction="http://tempuri.org/IService1/ModificarPelliculaResponse")]
+        void ModificarPellicula(WPFGestioClients.WCFVideoClubServiceReference.PELLICULA NewPellicula);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/EsborrarGeneresPellicula", ReplyAction="http://tempuri.org/IService1/EsborrarGeneresPelliculaResponse")]
+        void EsborrarGeneresPellicula(int IdPellicula);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/AfegirGenerePellicula", ReplyAction="http://tempuri.org/IService1/AfegirGenerePelliculaResponse")]
+        void AfegirGenerePellicula(int IdPellicula, int IdGenere);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/GuardarConfiguracio", ReplyAction="http://tempuri.org/IService1/GuardarConfiguracioResponse")]
+        void GuardarConfiguracio(WPFGestioClients.WCFVideoClubServiceReference.PARAMETRES_APLICACIO NewParametres);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService1/ObtenirPellicula", ReplyAction="http://tempuri.org/IService1/ObtenirPelliculaResponse")]
+        WPFGestioClients.WCFVideoClubServiceReference.PELLICULA ObtenirPellicula(int IdPellicula);
     }
 }
