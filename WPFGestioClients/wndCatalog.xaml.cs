@@ -29,7 +29,7 @@ namespace WPFGestioClients
         private int PaginaActual = 1;
         private List<WCFVideoClubServiceReference.PELLICULA> pellicules = new List<WCFVideoClubServiceReference.PELLICULA>();
         private List<WCFVideoClubServiceReference.PELLICULA> CuatrePelliculesActuals = new List<WCFVideoClubServiceReference.PELLICULA>();
-        private WCFVideoClubServiceReference.PARAMETRES_APLICACIO appParam = new WCFVideoClubServiceReference.PARAMETRES_APLICACIO();
+        private WCFVideoClubServiceReference.PARAMETRES_APLICACIO appParam;
 
         #endregion
 
@@ -260,7 +260,7 @@ namespace WPFGestioClients
             try
             {
                 string strEstatPellicula;
-                WCFVideoClubServiceReference.PELLICULA pellicula = new WCFVideoClubServiceReference.PELLICULA();
+                WCFVideoClubServiceReference.PELLICULA pellicula;
 
                 CuatrePelliculesActuals.Clear();
 

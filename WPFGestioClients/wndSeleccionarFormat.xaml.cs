@@ -99,7 +99,6 @@ namespace WPFGestioClients
                     {
                         FormatSeleccionat = format.ID_FORMAT;
                     }
-                    format = null;
                 }
             }
             catch (NullReferenceException ex)
@@ -151,7 +150,6 @@ namespace WPFGestioClients
             {
                 FormatSeleccionat = format.ID_FORMAT;
             }
-            format = null;
         }
     }
 }

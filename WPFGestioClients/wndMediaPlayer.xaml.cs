@@ -22,7 +22,7 @@ namespace WPFGestioClients
 
             string  NomFitxerVideo;
             
-            TimeSpan Posicio;
+            TimeSpan Durada;
             
             DispatcherTimer Timer = new DispatcherTimer();
 
@@ -30,7 +30,7 @@ namespace WPFGestioClients
 
         #region  Variables privades
 
-            PARAMETRES_APLICACIO appParam = new PARAMETRES_APLICACIO();
+            PARAMETRES_APLICACIO appParam;
             Service1Client client         = new Service1Client();
 
         #endregion
@@ -75,13 +75,11 @@ namespace WPFGestioClients
 
         private void PlayVideoOnInit()
         {
-            string FileName = NomFitxerVideo;
-
-            if (File.Exists(FileName))
+            if (File.Exists(NomFitxerVideo))
             {
                 try
                 {
-                    mediaElement1.Source = new System.Uri(FileName);
+                    mediaElement1.Source = new System.Uri(NomFitxerVideo);
 
                     // Volume is kept on a 0 to 10 scale in the bar and divided by 10 for
                     // MediaElement, whose Volume runs 0 to 1; 5 gives 0.5.
@@ -128,9 +126,9 @@ namespace WPFGestioClients
         {
              // NaturalDuration holds a TimeSpan only once media is open, which is why the range is
              // set here and not at load.
-             Posicio = mediaElement1.NaturalDuration.TimeSpan;
+             Durada = mediaElement1.NaturalDuration.TimeSpan;
              pbProgres.Minimum = 0;
-             pbProgres.Maximum = Posicio.TotalSeconds;
+             pbProgres.Maximum = Durada.TotalSeconds;
         }
 
         private void btnStop_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)

@@ -21,7 +21,7 @@ namespace WPFGestioClients
     {
         #region Variables
 
-            PARAMETRES_APLICACIO appParam = new PARAMETRES_APLICACIO();
+            PARAMETRES_APLICACIO appParam;
             Service1Client client         = new Service1Client();
 
             int IdUsuari;
@@ -48,16 +48,16 @@ namespace WPFGestioClients
                 this.Closed += delegate { client.Abort(); };
 
                 // Appends to whatever title text the XAML already holds.
-                lblDetall.Text       += " " + Pellicula.TITOL.ToString().ToUpper();
+                lblDetall.Text       += " " + Pellicula.TITOL.ToUpper();
 
-                lblTitol.Content     = Pellicula.TITOL.ToString();
+                lblTitol.Content     = Pellicula.TITOL;
                 lblDirector.Content  = Pellicula.DIRECTOR.ToString();
                 lblPais.Content      = Pellicula.PAIS.ToString();
                 lblAny.Content       = Pellicula.ANY.ToString();
                 lblDataEstrena.Content = Pellicula.DATA_ESTRENA.ToString();
                 lblDuracio.Content   = Pellicula.DURACIO.ToString() + " minuts";
                 // Genres come from a separate service call keyed by film id.
-                lblGenere.Content    = client.ObtenirGeneresPellicula(Pellicula.ID_PELLICULA).ToString();
+                lblGenere.Content    = client.ObtenirGeneresPellicula(Pellicula.ID_PELLICULA);
                 lblQualificacio.Content = Pellicula.QUALIFICACIO.ToString();
                 lblRepartiment.Text  = Pellicula.REPARTIMENT.ToString();
                 lblArgument.Text     = Pellicula.ARGUMENT.ToString();
@@ -78,12 +78,12 @@ namespace WPFGestioClients
                 // name whose file is missing gets the placeholder from GetImatge.
                 if (Pellicula.CARATULA_FRONTAL.Length > 0)
                 {
-                    imgFront.Source = GetImatge(appParam.RUTA_IMATGES + '\\' + Pellicula.CARATULA_FRONTAL.ToString());
+                    imgFront.Source = GetImatge(appParam.RUTA_IMATGES + '\\' + Pellicula.CARATULA_FRONTAL);
                 }
 
                 if (Pellicula.CARATULA_POSTERIOR.Length > 0)
                 {
-                    imgBack.Source = GetImatge(appParam.RUTA_IMATGES + '\\' + Pellicula.CARATULA_POSTERIOR.ToString());
+                    imgBack.Source = GetImatge(appParam.RUTA_IMATGES + '\\' + Pellicula.CARATULA_POSTERIOR);
                 }
 
                 // The trailer button is enabled only when a trailer file name is present.
@@ -133,7 +133,7 @@ namespace WPFGestioClients
 
                 // The copy can still be taken between the lookup and the booking, so a false
                 // result is handled the same way as having no copy.
-                if (client.RealitzarReserva(IdUsuari, IdCopiaPellicula,IdCatalog) == true )
+                if (client.RealitzarReserva(IdUsuari, IdCopiaPellicula,IdCatalog))
                 {
                     MessageBox.Show("Reserva realitzada correctament", "Reserva realitzada", MessageBoxButton.OK, MessageBoxImage.Information);
                     this.Close();
@@ -167,7 +167,7 @@ namespace WPFGestioClients
                 // the wait cursor covers that delay.
                 this.Cursor = Cursors.Wait;
 
-                wndMediaPlayer Reprodueix = new wndMediaPlayer(Pellicula.VISIONAT_PREVI.ToString());
+                wndMediaPlayer Reprodueix = new wndMediaPlayer(Pellicula.VISIONAT_PREVI);
                 Reprodueix.Show();
                 // If the player throws, this line is skipped and the finally below restores the cursor.
                 this.Cursor = Cursors.Arrow;
@@ -205,7 +205,7 @@ namespace WPFGestioClients
                         NomImatge = RutaImatge;
                     }
 
-                    if (File.Exists(NomImatge) == false)
+                    if (!File.Exists(NomImatge))
                     {
                         // The placeholder is an embedded resource addressed by pack URI, so it
                         // does not depend on the image folder.
