@@ -11,7 +11,7 @@ namespace WPFGestioInterna
     {
         #region Membres Privats
         WCFVideoClubServiceReference.Service1Client client = new WCFVideoClubServiceReference.Service1Client();
-        WCFVideoClubServiceReference.VISTA_RESERVES_ACTIVES reservaActual = new WCFVideoClubServiceReference.VISTA_RESERVES_ACTIVES();
+        WCFVideoClubServiceReference.VISTA_RESERVES_ACTIVES reservaActual;
         #endregion
         /// <summary>
         /// The window only displays the reservation. Only ID_RESERVA is sent back when it is

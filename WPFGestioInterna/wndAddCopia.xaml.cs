@@ -118,7 +118,7 @@ namespace WPFGestioInterna
                     // Text that does not parse leaves PREU_VENDA as it was: the previous price
                     // when editing, the default value for a new copy.
                     if (double.TryParse(txtPreuVenda.Text, out pv))
-                        unitatActual.PREU_VENDA = double.Parse(txtPreuVenda.Text);
+                        unitatActual.PREU_VENDA = pv;
                 }
                 else
                 {
@@ -159,7 +159,7 @@ namespace WPFGestioInterna
                     unitat.VENDA = 1;
                     double pv;
                     if (double.TryParse(txtPreuVenda.Text, out pv))
-                        unitat.PREU_VENDA = double.Parse(txtPreuVenda.Text);
+                        unitat.PREU_VENDA = pv;
                 }
                 else
                 {

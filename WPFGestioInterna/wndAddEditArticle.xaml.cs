@@ -112,9 +112,9 @@ namespace WPFGestioInterna
                     pellicula.PAIS = txtPais.Text;
                     // Empty or non-numeric text leaves the property at its default. Validation has
                     // already rejected non-numeric text, so only an empty field takes that path.
-                    if (txtAny.Text != "" && Int32.TryParse(txtAny.Text, out IntValor)) { pellicula.ANY = int.Parse(txtAny.Text); }
-                    if (txtDataEstrena.Text != "" && DateTime.TryParse(txtDataEstrena.Text, out DataValor)) { pellicula.DATA_ESTRENA = DateTime.Parse(txtDataEstrena.Text); } 
-                    if (txtDuracio.Text != "" && Int32.TryParse(txtDuracio.Text, out IntValor)) { pellicula.DURACIO = int.Parse(txtDuracio.Text); } 
+                    if (txtAny.Text != "" && Int32.TryParse(txtAny.Text, out IntValor)) { pellicula.ANY = IntValor; }
+                    if (txtDataEstrena.Text != "" && DateTime.TryParse(txtDataEstrena.Text, out DataValor)) { pellicula.DATA_ESTRENA = DataValor; } 
+                    if (txtDuracio.Text != "" && Int32.TryParse(txtDuracio.Text, out IntValor)) { pellicula.DURACIO = IntValor; } 
                     pellicula.QUALIFICACIO = txtQualificacio.Text;
                     pellicula.REPARTIMENT = txtRepartiment.Text;
                     pellicula.ARGUMENT = txtArgument.Text;
@@ -289,7 +289,7 @@ namespace WPFGestioInterna
             Nullable<bool> result = dlg.ShowDialog();
             // If the dialog is cancelled, the file picked before, if any, stays, and the preview is
             // refreshed from it.
-            if (result == true && result.HasValue == true)
+            if (result == true)
             {
                 FitxerCaratulaF = dlg.FileName;
                 txtCaratulaF.Text = FitxerCaratulaF;
@@ -311,7 +311,7 @@ namespace WPFGestioInterna
             dlg.Filter = "JPEG (.jpg)|*.jpg";
             dlg.Multiselect = false;
             Nullable<bool> result = dlg.ShowDialog();
-            if (result == true && result.HasValue == true)
+            if (result == true)
             {
                 FitxerCaratulaP = dlg.FileName;
                 txtCaratulaP.Text = FitxerCaratulaP;
@@ -331,7 +331,7 @@ namespace WPFGestioInterna
             dlg.Filter = "Archivo de audio o video de Windows Media (.wmv)|*.wmv";
             dlg.Multiselect = false;
             Nullable<bool> result = dlg.ShowDialog();
-            if (result == true && result.HasValue == true)
+            if (result == true)
             {
                 FitxerVisionatPrevi = dlg.FileName;
                 txtVisionatPrevi.Text = FitxerVisionatPrevi;
@@ -472,10 +472,7 @@ namespace WPFGestioInterna
                 txtDataEstrena.Background = Brushes.White;
                 if (txtDataEstrena.Text.Length > 0)
                 {
-                    //El DateTime resultant no es pot guardar però si comprobar que es data
-                    var data = DateTime.Parse(txtDataEstrena.Text);
-
-                    //Comprobar que no sigui superior a la data actual
+                    //Comprobar que es data i que no sigui superior a la data actual
                     DateTime myDateTime = DateTime.Parse(txtDataEstrena.Text);
                     // The comparison is against today's date at midnight. A release date of today
                     // passes, while any later date is rejected.

@@ -58,7 +58,7 @@ namespace WPFGestioInterna
                     int CP = 0;
                     if (txtCP.Text != "" && Int32.TryParse(txtCP.Text, out CP))
                     {
-                        usuari.CP = Int32.Parse(txtCP.Text);
+                        usuari.CP = CP;
                     }
                     if (txtProvincia.Text.Length > 0)
                     {

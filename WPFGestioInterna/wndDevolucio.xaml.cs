@@ -15,7 +15,7 @@ namespace WPFGestioInterna
     public partial class wndDevolucio : Window
     {
         WPFGestioClients.WCFVideoClubServiceReference.Service1Client client = new Service1Client();
-        WPFGestioClients.WCFVideoClubServiceReference.VISTA_LLOGUERS_ACTIUS lloguerActual = new VISTA_LLOGUERS_ACTIUS();
+        WPFGestioClients.WCFVideoClubServiceReference.VISTA_LLOGUERS_ACTIUS lloguerActual;
         double preuLloguer = 0.0;
 
         public wndDevolucio(VISTA_LLOGUERS_ACTIUS paramLloguer)

@@ -261,9 +261,7 @@ namespace WPFGestioInterna
             {
 
                 this.Cursor = Cursors.Wait;
-                PARAMETRES_APLICACIO Params = new PARAMETRES_APLICACIO();
-
-                Params = client.ObtenirParametresAplicacio();
+                PARAMETRES_APLICACIO Params = client.ObtenirParametresAplicacio();
 
 
                 if (Params != null)
@@ -730,7 +728,7 @@ namespace WPFGestioInterna
                     int iMaxHoresLloguer = 0;
                     if (Int32.TryParse(txtMaxHoresLloguer.Text, out iMaxHoresLloguer))
                     {
-                        Param.MAX_HORES_LLOGUER = Int32.Parse(txtMaxHoresLloguer.Text);
+                        Param.MAX_HORES_LLOGUER = iMaxHoresLloguer;
                     }
                     else
                     {
@@ -741,7 +739,7 @@ namespace WPFGestioInterna
 
                     if (Double.TryParse(txtPreuHoraLloguer.Text, out dPreu))
                     {
-                        Param.PREU_HORA_LLOGUER = Double.Parse(txtPreuHoraLloguer.Text);
+                        Param.PREU_HORA_LLOGUER = dPreu;
                     }
                     else
                     {
@@ -751,7 +749,7 @@ namespace WPFGestioInterna
                    
                     if (Double.TryParse(txtPreuMinimLloguer.Text, out dPreu))
                     {
-                        Param.PREU_MINIM_LLOGUER = Double.Parse(txtPreuMinimLloguer.Text);
+                        Param.PREU_MINIM_LLOGUER = dPreu;
                     }
                     else
                     {
